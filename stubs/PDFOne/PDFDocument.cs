@@ -65,12 +65,17 @@ namespace Gnostice.PDFOne
             if (OpenAfterCreate) Open(fileName);
         }
 
-        // Opens the file with the system's handler for its type; where there is none, nothing opens.
+        // Opens the file with the system's handler for its type (xdg-open off Windows, where Mono's
+        // shell execute runs only programs); where there is none, nothing opens.
         internal static void Open(string fileName)
         {
+            string path = Path.GetFullPath(fileName);
             try
             {
-                Process.Start(new ProcessStartInfo(Path.GetFullPath(fileName)) { UseShellExecute = true });
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    Process.Start(new ProcessStartInfo("xdg-open", "\"" + path + "\"") { UseShellExecute = false });
+                else
+                    Process.Start(new ProcessStartInfo(path) { UseShellExecute = true });
             }
             catch (Exception)
             {
