@@ -37,7 +37,7 @@ namespace PDFOneDemo
 			PDFFont font = new PDFFont(StdType1Font.Helvetica,PDFFontStyle.Italic
                 , 24);
 
-			page1.Brush = Brushes.Red;
+			page1.Brush = (SolidBrush)Brushes.Red;
 			page1.Pen = Pens.BlueViolet;
 			page1.WriteText("Annotations Demo",font,180,80);
 
@@ -50,7 +50,7 @@ namespace PDFOneDemo
 			lineAnnot.Subject = "Line Annotation";
 			lineAnnot.Title = "Line Annotation Title";
 			lineAnnot.Content = "This Demo shows how to create a Line Annotation";
-			lineAnnot.Flag = PDFAnnotFlags.NoRotate;
+			lineAnnot.Flag = PDFAnnotFlag.NoRotate;
 			lineAnnot.InteriorColor = Color.Aquamarine;
 			lineAnnot.StartingStyle = PDFLineEndsStyle.Circle;
 			lineAnnot.EndingStyle = PDFLineEndsStyle.Diamond;
@@ -64,7 +64,7 @@ namespace PDFOneDemo
 			lineAnnot1.Subject = "Line Annotation";
 			lineAnnot1.Title = "Line Annotation Title";
 			lineAnnot1.Content = "This Demo shows how to create a Line Annotation";
-			lineAnnot1.Flag = PDFAnnotFlags.NoRotate;
+			lineAnnot1.Flag = PDFAnnotFlag.NoRotate;
 			lineAnnot1.InteriorColor = Color.Chocolate;
 			lineAnnot1.StartingStyle = PDFLineEndsStyle.Square;
 			lineAnnot1.EndingStyle = PDFLineEndsStyle.ClosedArrow;
@@ -220,7 +220,7 @@ namespace PDFOneDemo
 			txtAnnot.AnnotIcon = PDFTextAnnotIcon.Note;
 			// The Hidden flag keeps this annotation from being displayed, even though it is added
 			// to the page.
-			txtAnnot.Flag = PDFAnnotFlags.Hidden | PDFAnnotFlags.Locked;
+			txtAnnot.Flag = PDFAnnotFlag.Hidden | PDFAnnotFlag.Locked;
 			txtAnnot.Color = Color.Blue; 
 			page2.AddAnnot(txtAnnot);
 
@@ -231,7 +231,7 @@ namespace PDFOneDemo
 			txtAnnot2.Content = "This Demo shows how to create a Text Annotation";
 			txtAnnot2.AnnotIcon = PDFTextAnnotIcon.Help;
 			txtAnnot2.IsOpen = true;
-			txtAnnot2.Flag = PDFAnnotFlags.Locked;
+			txtAnnot2.Flag = PDFAnnotFlag.Locked;
 			txtAnnot2.Color = Color.Red; 
 			// The Key icon replaces the Help icon set above.
 			txtAnnot2.AnnotIcon = PDFTextAnnotIcon.Key;
@@ -248,7 +248,7 @@ namespace PDFOneDemo
 			txtAnnot3.Content = "This Demo shows how to create a Text Annotation";
 			txtAnnot3.IsOpen = false;
 			txtAnnot3.AnnotIcon = PDFTextAnnotIcon.Insert;
-			txtAnnot3.Flag = PDFAnnotFlags.ReadOnly;
+			txtAnnot3.Flag = PDFAnnotFlag.ReadOnly;
 			txtAnnot3.Color = Color.DarkGreen; 
 			page2.AddAnnot(txtAnnot3);
 
@@ -365,7 +365,7 @@ namespace PDFOneDemo
 			rec = new RectangleF(50,650,50,15);
 			PDFLinkAnnot linkAnnot = new PDFLinkAnnot(rec);	
 			linkAnnot.LineColor = Color.White;
-			linkAnnot.Flag = PDFAnnotFlags.Default;
+			linkAnnot.Flag = PDFAnnotFlag.Default;
             // The launch target is a bare relative name. The file attachment above builds its path
             // from Application.StartupPath instead.
             linkAnnot.AddActionLaunch("sample.bmp", false);
@@ -375,7 +375,7 @@ namespace PDFOneDemo
 			page2.WriteText("Click here\t\t-\t  GoTo Action: Navigates within the current PDF document",font1 , 50, 675);
 			rec = new RectangleF(50,675,50,15);
 			PDFLinkAnnot linkAnnot1 = new PDFLinkAnnot(rec);	
-			linkAnnot1.Flag = PDFAnnotFlags.Default;
+			linkAnnot1.Flag = PDFAnnotFlag.Default;
 			//navigate to the first page of the current PDF document
 			linkAnnot1.AddActionGoto(1);
 			page2.AddAnnot(linkAnnot1);
@@ -394,7 +394,7 @@ namespace PDFOneDemo
 			page2.WriteText("Click here\t\t-\t  RemoteGoto Action: Opens another PDF document",font1, 50, 725);
 			rec = new RectangleF(50,725,50,15);
 			PDFLinkAnnot linkAnnot3 = new PDFLinkAnnot(rec);	
-			linkAnnot3.Flag = PDFAnnotFlags.Default;
+			linkAnnot3.Flag = PDFAnnotFlag.Default;
 			linkAnnot3.AddActionRemoteGoto("Test.pdf", 1, true); 
 			page2.AddAnnot(linkAnnot3);
 
@@ -403,7 +403,7 @@ namespace PDFOneDemo
 			page2.WriteText("Click here\t\t-\t  JavaScript Action: Executes Java Scripts",font1, 50, 750);
 			rec = new RectangleF(50,750,50,15);
 			PDFLinkAnnot linkAnnot4 = new PDFLinkAnnot(rec);	
-			linkAnnot4.Flag = PDFAnnotFlags.ReadOnly;
+			linkAnnot4.Flag = PDFAnnotFlag.ReadOnly;
 			linkAnnot4.AddActionJavaScript("app.alert('Sample Software House')"); 
 			page2.AddAnnot(linkAnnot4);
 

@@ -287,7 +287,7 @@ namespace PDFOneDemo
 						ArrayList list = (ArrayList)frmFldList[i];
 						if(list != null)
 						{
-							((ExPDFDoc)formDoc).SetAllFormFields(i+1, list);
+							((PDFDocument)formDoc).SetAllFormFields(i+1, list);
 						}
 					}
 				}
@@ -299,9 +299,9 @@ namespace PDFOneDemo
 				}	
 			}
 			
-			((CstPDFDoc)formDoc).OpenAfterCreate = chkOpenACreate.Checked;
-			((CstPDFDoc)formDoc).Save(saveFileDialog1.FileName);
-			((ExPlusPDFDoc)formDoc).Close();
+			((PDFDocument)formDoc).OpenAfterCreate = chkOpenACreate.Checked;
+			((PDFDocument)formDoc).Save(saveFileDialog1.FileName);
+			((PDFDocument)formDoc).Close();
 			
 			groupBox32.Enabled = false;
 		}
@@ -545,11 +545,11 @@ namespace PDFOneDemo
 			}
 
 			
-			((CstPDFDoc)currentDocument).Save(saveFileDialog1.FileName );
+			((PDFDocument)currentDocument).Save(saveFileDialog1.FileName );
 			
 
-			((CstPDFDoc)currentDocument).OpenAfterCreate = true;
-			((ExPlusPDFDoc)currentDocument).Close();
+			((PDFDocument)currentDocument).OpenAfterCreate = true;
+			((PDFDocument)currentDocument).Close();
 			grpManageBookmark.Enabled = false;
 			
 		}
@@ -928,19 +928,19 @@ namespace PDFOneDemo
 				switch(cmbFormMUnit.SelectedIndex)
 				{
 					case 0:
-						((CstPDFDoc)formDoc).MeasurementUnit = PDFMeasurementUnit.CM;
+						((PDFDocument)formDoc).MeasurementUnit = PDFMeasurementUnit.CM;
 						break;
 					case 1:
-						((CstPDFDoc)formDoc).MeasurementUnit = PDFMeasurementUnit.POINTS;
+						((PDFDocument)formDoc).MeasurementUnit = PDFMeasurementUnit.POINTS;
 						break;
 					case 2:
-						((CstPDFDoc)formDoc).MeasurementUnit = PDFMeasurementUnit.INCH;
+						((PDFDocument)formDoc).MeasurementUnit = PDFMeasurementUnit.INCH;
 						break;
 					case 3:
-						((CstPDFDoc)formDoc).MeasurementUnit = PDFMeasurementUnit.MM;
+						((PDFDocument)formDoc).MeasurementUnit = PDFMeasurementUnit.MM;
 						break;
 					case 4:
-						((CstPDFDoc)formDoc).MeasurementUnit = PDFMeasurementUnit.PICA;
+						((PDFDocument)formDoc).MeasurementUnit = PDFMeasurementUnit.PICA;
 						break;
 				}
 			}
@@ -1063,14 +1063,14 @@ namespace PDFOneDemo
 			ArrayList a = new ArrayList();
 			cmbAnnotPages.Items.Clear();
 			annotDoc = new PDFDocument(LicenseKey);
-			((CstPDFDoc)annotDoc).Load(openFileDialog1.FileName);
-			int pageCount = (int)((CstPDFDoc)annotDoc).GetPageCount();
+			((PDFDocument)annotDoc).Load(openFileDialog1.FileName);
+			int pageCount = (int)((PDFDocument)annotDoc).GetPageCount();
 			annotsList = new System.Collections.ArrayList[pageCount];
 
 			for(int i=1; i<=pageCount; i++)
 			{
 				cmbAnnotPages.Items.Add(i);
-				ArrayList annots = ((ExPDFDoc)annotDoc).GetAllAnnotations(i);
+				ArrayList annots = ((PDFDocument)annotDoc).GetAllAnnotations(i);
 				// A page with no annotations is stored as an empty list, so later lookups by page
 				// never get null.
 				if(annots == null)

@@ -4,14 +4,7 @@ using System.Drawing;
 using System.Collections; 
 using System.Windows.Forms; 
 
-using Gnostice.Skins; 
 using Gnostice.PDFOne;
-using Gnostice.PDFOne.Data;
-using Gnostice.Win;
-using Gnostice.PDFOne.Licensing; 
-using Gnostice.PDFOne.UI.Win;
-using Gnostice.PDFOne.UI.Win.Dialog;
-using Gnostice.PDFOne.Signature;
 
 
 

@@ -7,6 +7,29 @@ namespace PDFOneDemo
 {
 	public partial class WinFormMain : System.Windows.Forms.Form
 	{
+		// A placeholder, as the console samples pass; no key is checked.
+		private string LicenseKey = "YOUR-LICENSE-KEY";
+		private string sampleText1 = "PDF documents keep their layout on every screen and printer. " +
+			"This paragraph is sample text: it shows how text is wrapped, aligned and carried on to " +
+			"further lines inside the rectangle that the sample gives it. ";
+		private PDFDocument currentDocument;
+		private PDFDocument pageExtractDoc;
+		private PDFDocument insertAppendDocDest;
+		private PDFDocument insertAppendDocSource;
+		private PDFDocument formDoc;
+		private PDFDocument annotDoc;
+		private System.Collections.ArrayList frmFldList;
+		private System.Collections.ArrayList[] annotsList;
+		private bool addNewFormField;
+		private bool addNewRadioItem;
+		private bool addNewAnnot;
+		private string fileAttachmentFilePath;
+
+		public WinFormMain()
+		{
+			InitializeComponent();
+		}
+
 		/// <summary>
 		/// Windows Forms and the common file dialogs need a single-threaded apartment on the UI
 		/// thread.

@@ -1,0 +1,289 @@
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Windows.Forms;
+using Gnostice.PDFOne;
+
+namespace PDFOneDemo
+{
+    #region WinFormMain
+    public partial class WinFormMain : Form
+    {
+        #region Manage annotations
+
+        private void HideAllPanels()
+        {
+            pnlTextAnnot.Visible = false;
+            pnlLineAnnot.Visible = false;
+            pnlCircle_SquareAnnot.Visible = false;
+            pnlPolygon_polylineAnnot.Visible = false;
+            pnlCaretAnnot.Visible = false;
+            pnlMarkupAnnot.Visible = false;
+            pnlInkAnnot.Visible = false;
+            pnlFileAttmntAnnot.Visible = false;
+            grpLinkAnnot.Visible = false;
+        }
+
+        /// <summary>
+        /// Fills the tree with the chosen page's annotations from annotsList; each node's Tag is
+        /// its annotation.
+        /// </summary>
+        private void cmbAnnotPages_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            tvAnnotations.Nodes.Clear();
+            HideAllPanels();
+            foreach (PDFAnnot annot in annotsList[cmbAnnotPages.SelectedIndex])
+            {
+                TreeNode node = new TreeNode(annot.GetType().Name);
+                node.Tag = annot;
+                tvAnnotations.Nodes.Add(node);
+            }
+        }
+
+        private void btnAnnotSelectFile_Click(object sender, System.EventArgs e)
+        {
+            if (saveFileDialog1.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            txtAnnotOutputFilename.Text = saveFileDialog1.FileName;
+        }
+
+        private void btnAnnotSave_Click(object sender, System.EventArgs e)
+        {
+            if (this.txtAnnotOutputFilename.Text.Trim() == "")
+            {
+                this.txtAnnotOutputFilename.Text = "ManageAnnotations.pdf";
+            }
+            // Entry i of annotsList is written to page i + 1.
+            try
+            {
+                for (int i = 0; i < annotsList.Length; i++)
+                {
+                    annotDoc.SetAllAnnotations(i + 1, annotsList[i]);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            annotDoc.OpenAfterCreate = chkAnnotopenACreate.Checked;
+            annotDoc.Save(this.txtAnnotOutputFilename.Text);
+            annotDoc.Close();
+            grpAnnots.Enabled = false;
+        }
+
+        private void cmbVertices_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            if (polyVertices == null || cmbVertices.SelectedIndex < 0 || cmbVertices.SelectedIndex >= polyVertices.Count)
+            {
+                return;
+            }
+            txtVertexX.Text = ((PointF)polyVertices[cmbVertices.SelectedIndex]).X.ToString();
+            txtVertexY.Text = ((PointF)polyVertices[cmbVertices.SelectedIndex]).Y.ToString();
+        }
+
+        /// <summary>
+        /// Panels are swapped only while a new annotation is being added; the loaders set this
+        /// combo for an existing one.
+        /// </summary>
+        private void cmbAnnotType_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            if (!addNewAnnot)
+            {
+                return;
+            }
+            HideAllPanels();
+            switch (cmbAnnotType.SelectedIndex)
+            {
+                case 0: pnlTextAnnot.Visible = true; break;
+                case 1: pnlLineAnnot.Visible = true; break;
+                case 2:
+                case 3: pnlCircle_SquareAnnot.Visible = true; break;
+                case 4:
+                case 5: pnlPolygon_polylineAnnot.Visible = true; pnlCircle_SquareAnnot.Visible = cmbAnnotType.SelectedIndex == 4; break;
+                case 6: pnlMarkupAnnot.Visible = true; break;
+                case 7: pnlInkAnnot.Visible = true; pnlPolygon_polylineAnnot.Visible = true; break;
+                case 8: grpLinkAnnot.Visible = true; break;
+                case 10: pnlCaretAnnot.Visible = true; break;
+                case 11: pnlFileAttmntAnnot.Visible = true; break;
+            }
+            polyVertices = new ArrayList();
+            cmbVertices.Items.Clear();
+        }
+
+        private void btnAnnotNew_Click(object sender, System.EventArgs e)
+        {
+            addNewAnnot = true;
+            EnableAllTextBoxes();
+            cmbAnnotType.Enabled = true;
+            txtAnnotName.Text = "";
+            txtAnnotContent.Text = "";
+            txtAnnotSubj.Text = "";
+            txtAnnotTitle.Text = "";
+            for (int i = 0; i < chklstFlags.Items.Count; i++)
+                chklstFlags.SetItemChecked(i, false);
+            cmbAnnotType.SelectedIndex = -1;
+            cmbAnnotType.SelectedIndex = 0;
+        }
+
+        private void btnAnnotDelete_Click(object sender, System.EventArgs e)
+        {
+            if (tvAnnotations.SelectedNode == null)
+            {
+                return;
+            }
+            // The tree nodes and the page list stay in step by index.
+            annotsList[cmbAnnotPages.SelectedIndex].RemoveAt(tvAnnotations.SelectedNode.Index);
+            tvAnnotations.Nodes.RemoveAt(tvAnnotations.SelectedNode.Index);
+            HideAllPanels();
+        }
+
+        /// <summary>
+        /// Builds a new annotation of the chosen type when addNewAnnot is set, otherwise edits the
+        /// one under the selected node, from the editor's controls.
+        /// </summary>
+        private void btnApply_Click_1(object sender, System.EventArgs e)
+        {
+            RectangleF rect = new RectangleF(CheckFloat(txtAnnotX.Text), CheckFloat(txtAnnotY.Text),
+                CheckFloat(txtAnnotWidth.Text), CheckFloat(txtAnnotHeight.Text));
+            PDFAnnot annot;
+            if (addNewAnnot)
+            {
+                switch (cmbAnnotType.SelectedIndex)
+                {
+                    case 0: annot = new PDFTextAnnot(rect.X, rect.Y); break;
+                    case 1: annot = new PDFLineAnnot(rect.Left, rect.Top, rect.Right, rect.Bottom); break;
+                    case 2: annot = new PDFCircleAnnot(rect); break;
+                    case 3: annot = new PDFSquareAnnot(rect); break;
+                    case 4: annot = new PDFPolygonAnnot(Vertices()); break;
+                    case 5: annot = new PDFPolylineAnnot(Vertices()); break;
+                    case 6: annot = new PDFMarkupAnnot(); break;
+                    case 7: annot = new PDFInkAnnot(Vertices()); break;
+                    case 8: annot = new PDFLinkAnnot(rect); break;
+                    case 9: annot = new PDFFreeTextAnnot(); break;
+                    case 10: annot = new PDFCaretAnnot(rect); break;
+                    case 11:
+                        if (fileAttachmentFilePath == null)
+                        {
+                            MessageBox.Show("Attach a file first.");
+                            return;
+                        }
+                        annot = new PDFFileAttachmentAnnot(rect.X, rect.Y, fileAttachmentFilePath);
+                        break;
+                    default: return;
+                }
+                annotsList[cmbAnnotPages.SelectedIndex].Add(annot);
+                TreeNode node = new TreeNode(annot.GetType().Name);
+                node.Tag = annot;
+                tvAnnotations.Nodes.Add(node);
+                addNewAnnot = false;
+                cmbAnnotType.Enabled = false;
+            }
+            else if (tvAnnotations.SelectedNode != null)
+            {
+                annot = (PDFAnnot)tvAnnotations.SelectedNode.Tag;
+            }
+            else
+            {
+                return;
+            }
+
+            annot.Name = txtAnnotName.Text;
+            annot.Content = txtAnnotContent.Text;
+            annot.Subject = txtAnnotSubj.Text;
+            annot.Title = txtAnnotTitle.Text;
+            annot.Rectangle = rect;
+            PDFAnnotFlag flags = PDFAnnotFlag.Default;
+            // The flag list rows follow the order of the flag bits.
+            for (int i = 0; i < chklstFlags.Items.Count; i++)
+                if (chklstFlags.GetItemChecked(i))
+                    flags |= (PDFAnnotFlag)(1 << i);
+            annot.Flag = flags;
+
+            if (annot is PDFTextAnnot)
+            {
+                PDFTextAnnot txtAnnot = (PDFTextAnnot)annot;
+                txtAnnot.AnnotIcon = GetPDFTextAnnotName(cmbTxtAnnotIcon.Text);
+                txtAnnot.IsOpen = rbtOpened.Checked;
+                txtAnnot.X = rect.X;
+                txtAnnot.Y = rect.Y;
+            }
+            else if (annot is PDFLineAnnot)
+            {
+                annot.StartingStyle = GetLineEndStyle(cmbLineAnnotStartStyle.SelectedIndex);
+                annot.EndingStyle = GetLineEndStyle(cmbLineAnnotEndStyle.SelectedIndex);
+                annot.LineStyle = GetLineStyle(cmbLineAnnotBorderStyle.SelectedIndex);
+                annot.LineWidth = CheckFloat(txtLineWidth.Text);
+            }
+            else if (annot is PDFInkAnnot)
+            {
+                annot.LineStyle = GetLineStyle(cmbInkAnnotLineStyle.SelectedIndex);
+                annot.LineWidth = CheckFloat(txtInkAnnotLineWidth.Text);
+            }
+            else if (annot is PDFCaretAnnot)
+            {
+                ((PDFCaretAnnot)annot).IsParagraph = chkcaretIsPara.Checked;
+            }
+            else if (annot is PDFFileAttachmentAnnot)
+            {
+                ((PDFFileAttachmentAnnot)annot).Icon = GetPDFFileAttachmentIcon(cmbFileAttAnnotIcon.Text);
+            }
+            if (annot is PDFCircleAnnot || annot is PDFSquareAnnot || annot is PDFPolygonAnnot)
+            {
+                annot.BorderStyle = GetBorderStyle(cmbAnnotBorderStyle.SelectedIndex);
+                annot.BorderEffect = GetBorderEffect(cmbAnnotBorderEffect.SelectedIndex);
+                annot.BorderWidth = CheckFloat(txtAnnotCircleWidth.Text);
+            }
+            if ((annot is PDFPolygonAnnot || annot is PDFPolylineAnnot || annot is PDFInkAnnot || annot is PDFMarkupAnnot)
+                && polyVertices != null && polyVertices.Count > 0)
+            {
+                annot.Vertices = Vertices();
+            }
+        }
+
+        private PointF[] Vertices()
+        {
+            return polyVertices == null ? new PointF[0] : (PointF[])polyVertices.ToArray(typeof(PointF));
+        }
+
+        private void FillCommonAnnotFields(PDFAnnot annot, int typeIndex)
+        {
+            cmbAnnotType.SelectedIndex = typeIndex;
+            cmbAnnotType.Enabled = false;
+            txtAnnotName.Text = annot.Name;
+            txtAnnotContent.Text = annot.Content;
+            txtAnnotSubj.Text = annot.Subject;
+            txtAnnotTitle.Text = annot.Title;
+            cmbMUnit.Text = PDFMeasurementUnit.Inch.ToString();
+            txtAnnotX.Text = annot.Rectangle.X.ToString();
+            txtAnnotY.Text = annot.Rectangle.Y.ToString();
+            txtAnnotWidth.Text = annot.Rectangle.Width.ToString();
+            txtAnnotHeight.Text = annot.Rectangle.Height.ToString();
+            for (int i = 0; i < chklstFlags.Items.Count; i++)
+                chklstFlags.SetItemChecked(i, (annot.Flag & (PDFAnnotFlag)(1 << i)) != 0);
+            HideAllPanels();
+        }
+
+        private void GetLinkAnnotation(PDFLinkAnnot linkAnnot)
+        {
+            FillCommonAnnotFields(linkAnnot, 8);
+            grpLinkAnnot.Visible = true;
+        }
+
+        private void GetFreeTextAnnotation(PDFFreeTextAnnot freeTextAnnot)
+        {
+            FillCommonAnnotFields(freeTextAnnot, 9);
+        }
+
+        private void GetFileAttachmentAnnotation(PDFFileAttachmentAnnot fileAttachmentAnnot)
+        {
+            FillCommonAnnotFields(fileAttachmentAnnot, 11);
+            cmbFileAttAnnotIcon.Text = fileAttachmentAnnot.Icon.ToString();
+            pnlFileAttmntAnnot.Visible = true;
+        }
+
+        #endregion
+    }
+    #endregion
+}

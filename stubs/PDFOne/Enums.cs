@@ -1,0 +1,220 @@
+// Stand-in for the commercial PDF library that can't be had.
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Drawing.Drawing2D;
+
+namespace Gnostice.PDFOne
+{
+    public enum StdType1Font
+    {
+        Helvetica,
+        TimesRoman,
+        Courier,
+        MonoSpaced
+    }
+
+    public enum PDFFontStyle
+    {
+        Bold,
+        Italic
+    }
+
+    public enum PDFFontEmbedType
+    {
+        None,
+        Full,
+        Subset
+    }
+
+    public enum PDFTextAlignment
+    {
+        Center,
+        Left,
+        Right
+    }
+
+    public enum PDFAlignment
+    {
+        TopLeft,
+        TopCenter,
+        TopRight,
+        TopJustified,
+        Center,
+        Right,
+        Justified,
+        Left
+    }
+
+    public enum PDFHAlignment
+    {
+        Left,
+        Center,
+        Right
+    }
+
+    public enum PDFVAlignment
+    {
+        Top,
+        Center,
+        Bottom
+    }
+
+    public enum PDFFormFieldAction
+    {
+        GotFocus
+    }
+
+    public enum PDFFormFieldActionType
+    {
+        Javascript,
+        JavaScript,
+        Reset,
+        Submit,
+        ImportFDF,
+        ImportFdf,
+        None
+    }
+
+    public enum PDFCheckBoxSymbol
+    {
+        Check,
+        Circle,
+        Cross,
+        Diamond,
+        Square,
+        Star
+    }
+
+    [Flags]
+    public enum PDFAnnotFlag
+    {
+        Default = 0,
+        Invisible = 1,
+        Hidden = 2,
+        Print = 4,
+        NoZoom = 8,
+        NoRotate = 16,
+        NoView = 32,
+        ReadOnly = 64,
+        Locked = 128,
+        ToggleNoView = 256
+    }
+
+    public enum PDFLineEndsStyle
+    {
+        None,
+        Circle,
+        Diamond,
+        Square,
+        ClosedArrow,
+        ROpenArrow,
+        Arrow,
+        BreveOutside,
+        CloudArc,
+        InvertedOpenArrow
+    }
+
+    public enum PDFAnnotLineStyle
+    {
+        Solid,
+        Underline,
+        Dot,
+        Dashed,
+        BeveledArrow,
+        InsetArrow,
+        OpenArrow,
+        OpenDotArrow
+    }
+
+    public enum PDFAnnotBorderStyle
+    {
+        Dash,
+        Dashed,
+        Dot,
+        Underline,
+        Solid,
+        Beveled,
+        Inset,
+        Cloudy
+    }
+
+    public enum PDFAnnotBorderEffect
+    {
+        Cloudy,
+        NoBorderEffects,
+        CloudyBorder,
+        SmoothBorder
+    }
+
+    public enum PDFTextAnnotIcon
+    {
+        Comment,
+        Key,
+        Note,
+        Help,
+        NewParagraph,
+        Paragraph,
+        Insert
+    }
+
+    public enum PDFFileAttachmentIcon
+    {
+        Graph,
+        Paperclip,
+        PushPin,
+        Tag
+    }
+
+    public enum PDFMarkupStyle
+    {
+        SquigglyUnderline,
+        Underline,
+        Highlight,
+        StrikeOut
+    }
+
+    public enum PDFActionName
+    {
+        ToNextPage,
+        LastPage
+    }
+
+    public enum PDFActionType
+    {
+        GoTo
+    }
+
+    public enum PDFPageMode
+    {
+        Bookmarks,
+        UseThumbnails
+    }
+
+    [Flags]
+    public enum PDFBookmarkStyle
+    {
+        Bold = 1,
+        Italic = 2
+    }
+
+    public enum PDFPageActionType
+    {
+        Open,
+        Close
+    }
+
+    public enum PDFDocEvent
+    {
+        BeforePrint,
+        AfterPrint,
+        Close
+    }
+
+    public enum PDFImageCompressionFormat
+    {
+        JBIG2,
+        Deflate
+    }
+}

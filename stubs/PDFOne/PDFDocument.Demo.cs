@@ -1,0 +1,178 @@
+// Stand-in for the commercial PDF library that can't be had.
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Drawing.Drawing2D;
+
+namespace Gnostice.PDFOne
+{
+    public partial class PDFDocument
+    {
+        public ArrayList GetAllAnnotations(int pageNo)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void SetAllAnnotations(int pageNo, ArrayList annotations)
+        {
+            throw new NotImplementedException();
+        }
+
+        public bool ApplyFormAppearances { get; set; }
+
+        public SolidBrush Brush { get; set; }
+
+        public PDFDocInfo DocInfo { get; set; }
+
+        public PDFFont Font { get; set; }
+
+        public PDFPageMode PageMode { get; set; }
+
+        public PDFBookmark AddBookmark(string title, PDFBookmark parent, int p3, int p4, int p5, int p6, int p7)
+        {
+            throw new NotImplementedException();
+        }
+
+        public PDFBookmark AddBookmark(string title, PDFBookmark parent, int pageNo)
+        {
+            throw new NotImplementedException();
+        }
+
+        public PDFBookmark AddBookmark(string title, PDFBookmark parent, int pageNo, bool p4)
+        {
+            throw new NotImplementedException();
+        }
+
+        public PDFBookmark AddBookmark(string title, PDFBookmark parent, string launchFile, bool p4)
+        {
+            throw new NotImplementedException();
+        }
+
+        public PDFBookmark AddBookmark(string title, PDFBookmark parent, string pdfFile, int pageNo, bool newWindow)
+        {
+            throw new NotImplementedException();
+        }
+
+        public PDFBookmark AddBookmark(string title, PDFBookmark parent, string uri)
+        {
+            throw new NotImplementedException();
+        }
+
+        public PDFBookmark AddBookmark(string title, string javaScript, PDFBookmark parent)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddDocLevelAction(PDFDocEvent docEvent, string javaScript)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddOpenActionGotoR(string pdfFile, bool p2)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddOpenActionJavaScript(string javaScript)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddOpenActionURI(string uri)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddPage(PDFPage page)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddPage(PDFPage page, bool makeCurrent)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddTable(float x, float y, int p3, PDFTable table)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AppendPagesFrom(string fileName, string pageRange)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DrawImage(string fileName, float x, float y)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DrawWatermarkImage(string fileName, RectangleF rect, float angle, bool p4, bool p5)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void ExtractPagesTo(string outFile, string pageRange)
+        {
+            throw new NotImplementedException();
+        }
+
+        public ArrayList GetAllFormFields(int pageNo)
+        {
+            throw new NotImplementedException();
+        }
+
+        public PDFBookmark GetFirstBookmark()
+        {
+            throw new NotImplementedException();
+        }
+
+        public PDFPage GetPage(int pageNo)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void InsertPagesFrom(PDFDocument source, string pageRange, int insertAt)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void SetAllFormFields(int pageNo, ArrayList formFields)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void WriteText(string text, PDFFont font, float x, float y)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void WriteText(string text, RectangleF rect)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void WriteText(string text, float x, float y)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void WriteWatermarkText(string text, float p2, float p3, bool underlay)
+        {
+            throw new NotImplementedException();
+        }
+    }
+
+    public class PDFDocInfo
+    {
+        public string Author { get; set; }
+
+        public string Creator { get; set; }
+
+        public string Subject { get; set; }
+
+        public string Title { get; set; }
+    }
+}

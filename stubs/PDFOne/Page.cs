@@ -1,0 +1,354 @@
+// Stand-in for the commercial PDF library that can't be had.
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Drawing.Drawing2D;
+
+namespace Gnostice.PDFOne
+{
+    public class PDFPage
+    {
+        public PDFPage()
+        {
+        }
+
+        public PDFPage(PaperKind paper)
+        {
+        }
+
+        public PDFPage(PaperKind paper, float m1, float m2, float m3, float m4, float m5, float m6)
+        {
+        }
+
+        public PDFPage(PaperKind paper, float m1, float m2, float m3, float m4, float m5, float m6, PDFMeasurementUnit unit)
+        {
+        }
+
+        public PDFPage(float width, float height, PDFMeasurementUnit unit)
+        {
+        }
+
+        public SolidBrush Brush { get; set; }
+
+        public float CursorPosX { get; set; }
+
+        public float CursorPosY { get; set; }
+
+        public PDFFont Font { get; set; }
+
+        public PDFMeasurementUnit MeasurementUnit { get; set; }
+
+        public Pen Pen { get; set; }
+
+        public PDFTextFormatter TextFormatter { get; set; }
+
+        public void AddActionGotoR(PDFPageActionType type, string pdfFile, bool p3)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddActionJavaScript(PDFPageActionType type, string javaScript)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddActionLaunch(PDFPageActionType type, string fileName, bool p3, bool p4)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddActionNamed(PDFPageActionType type, PDFActionName name)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddActionURI(PDFPageActionType type, string uri)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddAnnot(PDFAnnot annot)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddFooterImage(string fileName, PDFHAlignment h, PDFVAlignment v)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddFooterText(string text, PDFFont font, PDFHAlignment h, PDFVAlignment v)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddFormField(PDFFormField field)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddHeaderImage(string fileName, PDFHAlignment h, PDFVAlignment v)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddHeaderText(string text, PDFFont font, PDFHAlignment h, PDFVAlignment v)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddTable(float x, float y, PDFTable table)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddThumbnail(string imageFile, PDFImageCompressionFormat format)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DrawArc(float x, float y, float w, float h, float startAngle, float sweepAngle)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DrawBezierCurve(float x1, float y1, float x2, float y2, float x3, float y3, float x4, float y4)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DrawCircle(float x, float y, float r, bool fill, bool stroke)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DrawEllipse(float x, float y, float w, float h, bool fill, bool stroke)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DrawImage(string fileName, RectangleF rect, PDFMeasurementUnit unit)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DrawImage(string fileName, RectangleF rect, bool stretch, bool center)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DrawImage(string fileName, RectangleF rect, float angle, PDFMeasurementUnit unit, PDFImageCompressionFormat format)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DrawImage(string fileName, float x, float y)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DrawLine(float x1, float y1, float x2, float y2)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DrawPath(Pen pen, Brush brush, PDFPath path)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DrawPie(float x, float y, float w, float h, float startAngle, float sweepAngle, bool fill, bool stroke)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DrawRectangle(Pen pen, RectangleF rect, bool fill, bool stroke)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DrawRectangle(Pen pen, float x, float y, float w, float h, bool fill, bool stroke)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DrawRectangle(float x, float y, float w, float h)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DrawRectangle(float x, float y, float w, float h, bool fill, bool stroke)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DrawRoundRect(float x, float y, float w, float h, float rx, float ry, bool fill, bool stroke)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DrawSquare(Pen pen, float x, float y, float side)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void WriteText(string text)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void WriteText(string text, PDFFont font)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void WriteText(string text, PDFFont font, RectangleF rect, float angle)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void WriteText(string text, PDFFont font, float x, float y)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void WriteText(string text, RectangleF rect)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void WriteText(string text, float x, float y)
+        {
+            throw new NotImplementedException();
+        }
+    }
+
+    public class PDFTextFormatter
+    {
+        public PDFAlignment Alignment { get; set; }
+    }
+
+    public class PDFFont
+    {
+        public PDFFont(Font font)
+        {
+        }
+
+        public PDFFont(Font font, PDFFontEmbedType embed)
+        {
+        }
+
+        public PDFFont(Font font, bool p2)
+        {
+        }
+
+        public PDFFont(Font font, bool p2, PDFFontEmbedType embed)
+        {
+        }
+
+        public PDFFont(StdType1Font font, PDFFontStyle style, float size)
+        {
+        }
+
+        public PDFFont(StdType1Font font, float size)
+        {
+        }
+    }
+
+    public class PDFPath
+    {
+        public PDFPath()
+        {
+        }
+
+        public void AddArc(float x, float y, float w, float h, float startAngle, float sweepAngle)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddCircle(float x, float y, float r, bool fill, bool stroke)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddEllipse(float x, float y, float w, float h, bool fill, bool stroke)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddLine(float x1, float y1, float x2, float y2)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddPie(float x, float y, float w, float h, float startAngle, float sweepAngle, bool fill, bool stroke)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddRectangle(float x, float y, float w, float h, bool fill, bool stroke)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddRoundRect(float x, float y, float w, float h, float rx, float ry, bool fill, bool stroke)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddSquare(float x, float y, float side, bool fill, bool stroke)
+        {
+            throw new NotImplementedException();
+        }
+    }
+
+    public class PDFTable
+    {
+        public PDFTable(int columns)
+        {
+        }
+
+        public PDFTable(int columns, float[] columnWidths, PDFMeasurementUnit unit)
+        {
+        }
+
+        public bool AutoAdjustRowHeight { get; set; }
+
+        public SolidBrush Brush { get; set; }
+
+        public float CellBottomMargin { get; set; }
+
+        public float CellLeftMargin { get; set; }
+
+        public float CellRightMargin { get; set; }
+
+        public float CellTopMargin { get; set; }
+
+        public float ColumnWidth { get; set; }
+
+        public Pen Pen { get; set; }
+
+        public float RowHeight { get; set; }
+
+        public void AddCell(int p1, int p2, Color backColor, string text, PDFFont font, Color fontColor)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddCell(int p1, int p2, PDFFormField field)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddCell(int p1, int p2, string text)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddCell(int p1, int p2, string text, string imageFile)
+        {
+            throw new NotImplementedException();
+        }
+    }
+}
