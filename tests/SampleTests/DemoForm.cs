@@ -1,0 +1,62 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SampleTests
+{
+    // The demo's main form, created and shown as Main does, from the demo's output folder where
+    // it reads its help guide and sample files; its controls and handlers are private, so they
+    // are reached by name.
+    sealed class DemoForm : IDisposable
+    {
+        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+        internal readonly Form Form;
+
+        internal DemoForm()
+        {
+            Environment.CurrentDirectory = Programs.OutputFolder("008_PDFOneDemo");
+            Form = (Form)Activator.CreateInstance(typeof(PDFOneDemo.WinFormMain));
+            Form.Show();
+            Application.DoEvents();
+        }
+
+        internal T Get<T>(string field)
+        {
+            return (T)typeof(PDFOneDemo.WinFormMain).GetField(field, Private).GetValue(Form);
+        }
+
+        internal void Set(string field, object value)
+        {
+            typeof(PDFOneDemo.WinFormMain).GetField(field, Private).SetValue(Form, value);
+        }
+
+        internal void Click(string button)
+        {
+            Get<Button>(button).PerformClick();
+            Application.DoEvents();
+        }
+
+        internal void Call(string handler)
+        {
+            typeof(PDFOneDemo.WinFormMain).GetMethod(handler, Private).Invoke(Form, new object[] { Form, EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        internal string Output(string name)
+        {
+            return Path.Combine(Environment.CurrentDirectory, name);
+        }
+
+        public void Dispose()
+        {
+            Form.Dispose();
+        }
+    }
+
+    [CollectionDefinition("Demo", DisableParallelization = true)]
+    public class DemoCollection
+    {
+    }
+}
