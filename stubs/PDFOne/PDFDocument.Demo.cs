@@ -4,11 +4,25 @@ using System.Collections;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
+using System.Collections.Generic;
+using System.IO;
+using PdfSharp.Drawing;
+using PdfSharp.Pdf.IO;
+using PdfDocument = PdfSharp.Pdf.PdfDocument;
 
 namespace Gnostice.PDFOne
 {
     public partial class PDFDocument
     {
+        // The pages that have been added or reached, whose drawing is written at Save.
+        readonly List<PDFPage> pages = new List<PDFPage>();
+
+        // The document as it stands, opened again for PDFsharp to copy pages from.
+        PdfDocument OpenForImport()
+        {
+            return PdfReader.Open(new MemoryStream(loadedBytes ?? SavedBytes()), PdfDocumentOpenMode.Import);
+        }
+
         public ArrayList GetAllAnnotations(int pageNo)
         {
             throw new NotImplementedException();
@@ -86,7 +100,10 @@ namespace Gnostice.PDFOne
 
         public void AddPage(PDFPage page)
         {
-            throw new NotImplementedException();
+            page.Target = pdf.AddPage();
+            page.Target.Width = XUnit.FromPoint(page.WidthPt);
+            page.Target.Height = XUnit.FromPoint(page.HeightPt);
+            pages.Add(page);
         }
 
         public void AddPage(PDFPage page, bool makeCurrent)
@@ -101,7 +118,9 @@ namespace Gnostice.PDFOne
 
         public void AppendPagesFrom(string fileName, string pageRange)
         {
-            throw new NotImplementedException();
+            using (PdfDocument source = PdfReader.Open(fileName, PdfDocumentOpenMode.Import))
+                foreach (int page in PageRange.Parse(pageRange, source.PageCount))
+                    pdf.AddPage(source.Pages[page - 1]);
         }
 
         public void DrawImage(string fileName, float x, float y)
@@ -116,7 +135,14 @@ namespace Gnostice.PDFOne
 
         public void ExtractPagesTo(string outFile, string pageRange)
         {
-            throw new NotImplementedException();
+            using (PdfDocument source = OpenForImport())
+            using (PdfDocument extracted = new PdfDocument())
+            {
+                foreach (int page in PageRange.Parse(pageRange, source.PageCount))
+                    extracted.AddPage(source.Pages[page - 1]);
+                extracted.Save(outFile);
+            }
+            if (OpenAfterCreate) Open(outFile);
         }
 
         public ArrayList GetAllFormFields(int pageNo)
@@ -131,12 +157,21 @@ namespace Gnostice.PDFOne
 
         public PDFPage GetPage(int pageNo)
         {
-            throw new NotImplementedException();
+            PDFPage page = pages.Find(p => p.Target == pdf.Pages[pageNo - 1]);
+            if (page == null)
+            {
+                page = new PDFPage(pdf.Pages[pageNo - 1]);
+                pages.Add(page);
+            }
+            return page;
         }
 
         public void InsertPagesFrom(PDFDocument source, string pageRange, int insertAt)
         {
-            throw new NotImplementedException();
+            // insertAt is the number of pages that stay before the inserted ones.
+            using (PdfDocument from = source.OpenForImport())
+                foreach (int page in PageRange.Parse(pageRange, from.PageCount))
+                    pdf.InsertPage(insertAt++, from.Pages[page - 1]);
         }
 
         public void SetAllFormFields(int pageNo, ArrayList formFields)

@@ -61,6 +61,8 @@ namespace Gnostice.PDFOne
 
         public void Save(string fileName)
         {
+            foreach (PDFPage page in pages)
+                page.Flush();
             pdf.Save(fileName);
             if (OpenAfterCreate) Open(fileName);
         }

@@ -4,29 +4,76 @@ using System.Collections;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
+using System.Collections.Generic;
+using PdfSharp.Drawing;
 
 namespace Gnostice.PDFOne
 {
     public class PDFPage
     {
-        public PDFPage()
+        // The page's size in points, and the drawing done on it, which is replayed onto the PDF
+        // page when its document is saved.
+        internal double WidthPt = 612, HeightPt = 792;
+        internal readonly List<Action<XGraphics>> Drawing = new List<Action<XGraphics>>();
+        internal PdfSharp.Pdf.PdfPage Target;
+
+        public PDFPage() : this(PaperKind.Letter)
         {
         }
 
         public PDFPage(PaperKind paper)
         {
+            SizeF size = PaperSizeInPoints(paper);
+            WidthPt = size.Width;
+            HeightPt = size.Height;
         }
 
-        public PDFPage(PaperKind paper, float m1, float m2, float m3, float m4, float m5, float m6)
+        public PDFPage(PaperKind paper, float m1, float m2, float m3, float m4, float m5, float m6) : this(paper)
         {
         }
 
-        public PDFPage(PaperKind paper, float m1, float m2, float m3, float m4, float m5, float m6, PDFMeasurementUnit unit)
+        public PDFPage(PaperKind paper, float m1, float m2, float m3, float m4, float m5, float m6, PDFMeasurementUnit unit) : this(paper)
         {
         }
 
         public PDFPage(float width, float height, PDFMeasurementUnit unit)
         {
+            WidthPt = Units.ToPoints(width, unit);
+            HeightPt = Units.ToPoints(height, unit);
+        }
+
+        internal PDFPage(PdfSharp.Pdf.PdfPage target)
+        {
+            Target = target;
+            WidthPt = target.Width.Point;
+            HeightPt = target.Height.Point;
+        }
+
+        static SizeF PaperSizeInPoints(PaperKind paper)
+        {
+            switch (paper)
+            {
+                case PaperKind.A3: return new SizeF(842, 1191);
+                case PaperKind.A4: return new SizeF(595, 842);
+                case PaperKind.A5: return new SizeF(420, 595);
+                case PaperKind.Legal: return new SizeF(612, 1008);
+                default: return new SizeF(612, 792);
+            }
+        }
+
+        internal static XRect ToPoints(RectangleF rect, PDFMeasurementUnit unit)
+        {
+            return new XRect(Units.ToPoints(rect.X, unit), Units.ToPoints(rect.Y, unit), Units.ToPoints(rect.Width, unit), Units.ToPoints(rect.Height, unit));
+        }
+
+        // Draws what was drawn on the page so far onto its PDF page.
+        internal void Flush()
+        {
+            if (Target == null || Drawing.Count == 0) return;
+            using (XGraphics gfx = XGraphics.FromPdfPage(Target, XGraphicsPdfPageOptions.Append))
+                foreach (Action<XGraphics> draw in Drawing)
+                    draw(gfx);
+            Drawing.Clear();
         }
 
         public SolidBrush Brush { get; set; }
@@ -130,7 +177,9 @@ namespace Gnostice.PDFOne
 
         public void DrawImage(string fileName, RectangleF rect, PDFMeasurementUnit unit)
         {
-            throw new NotImplementedException();
+            XImage image = Images.Load(fileName);
+            XRect area = ToPoints(rect, unit);
+            Drawing.Add(gfx => gfx.DrawImage(image, area));
         }
 
         public void DrawImage(string fileName, RectangleF rect, bool stretch, bool center)
