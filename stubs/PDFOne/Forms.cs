@@ -9,6 +9,11 @@ namespace Gnostice.PDFOne
 {
     public class PDFFormField
     {
+        // What a table cell that holds the field shows.
+        internal virtual string Caption { get { return FieldValue; } }
+        // Set where the rectangle is already in points, as a table places it.
+        internal bool PlacedInPoints;
+
         public string ToolTip { get; set; }
 
         public ArrayList OptionList { get; set; }
@@ -148,6 +153,8 @@ namespace Gnostice.PDFOne
 
     public class PDFFormPushButton : PDFFormField
     {
+        internal override string Caption { get { return NormalCaption; } }
+
         public PDFFormPushButton()
         {
         }

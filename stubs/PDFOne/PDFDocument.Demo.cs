@@ -35,14 +35,6 @@ namespace Gnostice.PDFOne
 
         public bool ApplyFormAppearances { get; set; }
 
-        public SolidBrush Brush { get; set; }
-
-        public PDFDocInfo DocInfo { get; set; }
-
-        public PDFFont Font { get; set; }
-
-        public PDFPageMode PageMode { get; set; }
-
         public PDFBookmark AddBookmark(string title, PDFBookmark parent, int p3, int p4, int p5, int p6, int p7)
         {
             throw new NotImplementedException();
@@ -98,39 +90,12 @@ namespace Gnostice.PDFOne
             throw new NotImplementedException();
         }
 
-        public void AddPage(PDFPage page)
-        {
-            page.Target = pdf.AddPage();
-            page.Target.Width = XUnit.FromPoint(page.WidthPt);
-            page.Target.Height = XUnit.FromPoint(page.HeightPt);
-            pages.Add(page);
-        }
-
-        public void AddPage(PDFPage page, bool makeCurrent)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void AddTable(float x, float y, int p3, PDFTable table)
-        {
-            throw new NotImplementedException();
-        }
 
         public void AppendPagesFrom(string fileName, string pageRange)
         {
             using (PdfDocument source = PdfReader.Open(fileName, PdfDocumentOpenMode.Import))
                 foreach (int page in PageRange.Parse(pageRange, source.PageCount))
                     pdf.AddPage(source.Pages[page - 1]);
-        }
-
-        public void DrawImage(string fileName, float x, float y)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DrawWatermarkImage(string fileName, RectangleF rect, float angle, bool p4, bool p5)
-        {
-            throw new NotImplementedException();
         }
 
         public void ExtractPagesTo(string outFile, string pageRange)
@@ -179,25 +144,6 @@ namespace Gnostice.PDFOne
             throw new NotImplementedException();
         }
 
-        public void WriteText(string text, PDFFont font, float x, float y)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void WriteText(string text, RectangleF rect)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void WriteText(string text, float x, float y)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void WriteWatermarkText(string text, float p2, float p3, bool underlay)
-        {
-            throw new NotImplementedException();
-        }
     }
 
     public class PDFDocInfo

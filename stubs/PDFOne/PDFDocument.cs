@@ -61,8 +61,7 @@ namespace Gnostice.PDFOne
 
         public void Save(string fileName)
         {
-            foreach (PDFPage page in pages)
-                page.Flush();
+            WritePages();
             pdf.Save(fileName);
             if (OpenAfterCreate) Open(fileName);
         }

@@ -1,278 +1,13 @@
-// Stand-in for the commercial PDF library that can't be had.
+// Stand-in for the commercial PDF library that can't be had: fonts, paths and tables that the
+// pages draw with PDFsharp.
 using System;
-using System.Collections;
-using System.Drawing;
-using System.Drawing.Printing;
-using System.Drawing.Drawing2D;
 using System.Collections.Generic;
+using System.Drawing;
 using PdfSharp.Drawing;
+using PdfSharp.Pdf;
 
 namespace Gnostice.PDFOne
 {
-    public class PDFPage
-    {
-        // The page's size in points, and the drawing done on it, which is replayed onto the PDF
-        // page when its document is saved.
-        internal double WidthPt = 612, HeightPt = 792;
-        internal readonly List<Action<XGraphics>> Drawing = new List<Action<XGraphics>>();
-        internal PdfSharp.Pdf.PdfPage Target;
-
-        public PDFPage() : this(PaperKind.Letter)
-        {
-        }
-
-        public PDFPage(PaperKind paper)
-        {
-            SizeF size = PaperSizeInPoints(paper);
-            WidthPt = size.Width;
-            HeightPt = size.Height;
-        }
-
-        public PDFPage(PaperKind paper, float m1, float m2, float m3, float m4, float m5, float m6) : this(paper)
-        {
-        }
-
-        public PDFPage(PaperKind paper, float m1, float m2, float m3, float m4, float m5, float m6, PDFMeasurementUnit unit) : this(paper)
-        {
-        }
-
-        public PDFPage(float width, float height, PDFMeasurementUnit unit)
-        {
-            WidthPt = Units.ToPoints(width, unit);
-            HeightPt = Units.ToPoints(height, unit);
-        }
-
-        internal PDFPage(PdfSharp.Pdf.PdfPage target)
-        {
-            Target = target;
-            WidthPt = target.Width.Point;
-            HeightPt = target.Height.Point;
-        }
-
-        static SizeF PaperSizeInPoints(PaperKind paper)
-        {
-            switch (paper)
-            {
-                case PaperKind.A3: return new SizeF(842, 1191);
-                case PaperKind.A4: return new SizeF(595, 842);
-                case PaperKind.A5: return new SizeF(420, 595);
-                case PaperKind.Legal: return new SizeF(612, 1008);
-                default: return new SizeF(612, 792);
-            }
-        }
-
-        internal static XRect ToPoints(RectangleF rect, PDFMeasurementUnit unit)
-        {
-            return new XRect(Units.ToPoints(rect.X, unit), Units.ToPoints(rect.Y, unit), Units.ToPoints(rect.Width, unit), Units.ToPoints(rect.Height, unit));
-        }
-
-        // Draws what was drawn on the page so far onto its PDF page.
-        internal void Flush()
-        {
-            if (Target == null || Drawing.Count == 0) return;
-            using (XGraphics gfx = XGraphics.FromPdfPage(Target, XGraphicsPdfPageOptions.Append))
-                foreach (Action<XGraphics> draw in Drawing)
-                    draw(gfx);
-            Drawing.Clear();
-        }
-
-        public SolidBrush Brush { get; set; }
-
-        public float CursorPosX { get; set; }
-
-        public float CursorPosY { get; set; }
-
-        public PDFFont Font { get; set; }
-
-        public PDFMeasurementUnit MeasurementUnit { get; set; }
-
-        public Pen Pen { get; set; }
-
-        public PDFTextFormatter TextFormatter { get; set; }
-
-        public void AddActionGotoR(PDFPageActionType type, string pdfFile, bool p3)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void AddActionJavaScript(PDFPageActionType type, string javaScript)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void AddActionLaunch(PDFPageActionType type, string fileName, bool p3, bool p4)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void AddActionNamed(PDFPageActionType type, PDFActionName name)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void AddActionURI(PDFPageActionType type, string uri)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void AddAnnot(PDFAnnot annot)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void AddFooterImage(string fileName, PDFHAlignment h, PDFVAlignment v)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void AddFooterText(string text, PDFFont font, PDFHAlignment h, PDFVAlignment v)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void AddFormField(PDFFormField field)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void AddHeaderImage(string fileName, PDFHAlignment h, PDFVAlignment v)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void AddHeaderText(string text, PDFFont font, PDFHAlignment h, PDFVAlignment v)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void AddTable(float x, float y, PDFTable table)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void AddThumbnail(string imageFile, PDFImageCompressionFormat format)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DrawArc(float x, float y, float w, float h, float startAngle, float sweepAngle)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DrawBezierCurve(float x1, float y1, float x2, float y2, float x3, float y3, float x4, float y4)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DrawCircle(float x, float y, float r, bool fill, bool stroke)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DrawEllipse(float x, float y, float w, float h, bool fill, bool stroke)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DrawImage(string fileName, RectangleF rect, PDFMeasurementUnit unit)
-        {
-            XImage image = Images.Load(fileName);
-            XRect area = ToPoints(rect, unit);
-            Drawing.Add(gfx => gfx.DrawImage(image, area));
-        }
-
-        public void DrawImage(string fileName, RectangleF rect, bool stretch, bool center)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DrawImage(string fileName, RectangleF rect, float angle, PDFMeasurementUnit unit, PDFImageCompressionFormat format)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DrawImage(string fileName, float x, float y)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DrawLine(float x1, float y1, float x2, float y2)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DrawPath(Pen pen, Brush brush, PDFPath path)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DrawPie(float x, float y, float w, float h, float startAngle, float sweepAngle, bool fill, bool stroke)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DrawRectangle(Pen pen, RectangleF rect, bool fill, bool stroke)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DrawRectangle(Pen pen, float x, float y, float w, float h, bool fill, bool stroke)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DrawRectangle(float x, float y, float w, float h)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DrawRectangle(float x, float y, float w, float h, bool fill, bool stroke)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DrawRoundRect(float x, float y, float w, float h, float rx, float ry, bool fill, bool stroke)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void DrawSquare(Pen pen, float x, float y, float side)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void WriteText(string text)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void WriteText(string text, PDFFont font)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void WriteText(string text, PDFFont font, RectangleF rect, float angle)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void WriteText(string text, PDFFont font, float x, float y)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void WriteText(string text, RectangleF rect)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void WriteText(string text, float x, float y)
-        {
-            throw new NotImplementedException();
-        }
-    }
-
     public class PDFTextFormatter
     {
         public PDFAlignment Alignment { get; set; }
@@ -280,124 +15,279 @@ namespace Gnostice.PDFOne
 
     public class PDFFont
     {
-        public PDFFont(Font font)
+        readonly string family;
+        readonly double size;
+        readonly XFontStyleEx style;
+        internal readonly PDFFontEmbedType Embedding;
+
+        public PDFFont(Font font) : this(font, PDFFontEmbedType.Subset)
         {
         }
 
-        public PDFFont(Font font, PDFFontEmbedType embed)
+        public PDFFont(Font font, PDFFontEmbedType embed) : this(font, false, embed)
         {
         }
 
-        public PDFFont(Font font, bool p2)
+        public PDFFont(Font font, bool flag) : this(font, flag, PDFFontEmbedType.Subset)
         {
         }
 
-        public PDFFont(Font font, bool p2, PDFFontEmbedType embed)
+        // The flag's meaning isn't shown by the callers; the stand-in doesn't need it.
+        public PDFFont(Font font, bool flag, PDFFontEmbedType embed)
         {
+            family = font.OriginalFontName ?? font.Name;
+            size = font.SizeInPoints;
+            style = (font.Bold ? XFontStyleEx.Bold : 0) | (font.Italic ? XFontStyleEx.Italic : 0)
+                | (font.Underline ? XFontStyleEx.Underline : 0) | (font.Strikeout ? XFontStyleEx.Strikeout : 0);
+            Embedding = embed;
         }
 
-        public PDFFont(StdType1Font font, PDFFontStyle style, float size)
+        public PDFFont(StdType1Font font, PDFFontStyle style, float size) : this(font, size)
         {
+            this.style = style == PDFFontStyle.Bold ? XFontStyleEx.Bold : XFontStyleEx.Italic;
         }
 
         public PDFFont(StdType1Font font, float size)
         {
+            family = font == StdType1Font.TimesRoman ? "Times" : font == StdType1Font.Helvetica ? "Helvetica" : "Courier";
+            this.size = size;
+            Embedding = PDFFontEmbedType.Subset;
+        }
+
+        internal XFont ToXFont()
+        {
+            PdfFontEmbedding embedding = Embedding == PDFFontEmbedType.Full ? PdfFontEmbedding.EmbedCompleteFontFile : PdfFontEmbedding.TryComputeSubset;
+            return new XFont(family, size, style, new XPdfFontOptions(PdfFontEncoding.Unicode, embedding));
         }
     }
 
+    // Shapes gathered to be drawn at once by PDFPage.DrawPath, with its pen and brush; each is
+    // filled and stroked only where it asks.
     public class PDFPath
     {
+        readonly List<Func<PDFPage, Action<XGraphics, XPen, XBrush>>> parts = new List<Func<PDFPage, Action<XGraphics, XPen, XBrush>>>();
+
         public PDFPath()
         {
         }
 
-        public void AddArc(float x, float y, float w, float h, float startAngle, float sweepAngle)
+        void Add(bool fill, bool stroke, Action<PDFPage, XGraphics, XPen, XBrush> draw)
         {
-            throw new NotImplementedException();
+            parts.Add(page => (gfx, pen, brush) => draw(page, gfx, stroke ? pen : null, fill ? brush : null));
         }
 
+        internal List<Action<XGraphics, XPen, XBrush>> Parts(PDFPage page)
+        {
+            return parts.ConvertAll(part => part(page));
+        }
+
+        public void AddArc(float x, float y, float w, float h, float startAngle, float sweepAngle)
+        {
+            Add(false, true, (p, gfx, pen, brush) => gfx.DrawArc(pen, p.U(x), p.U(y), p.U(w), p.U(h), startAngle, sweepAngle));
+        }
+
+        // (x, y) is the centre.
         public void AddCircle(float x, float y, float r, bool fill, bool stroke)
         {
-            throw new NotImplementedException();
+            AddEllipse(x - r, y - r, 2 * r, 2 * r, fill, stroke);
         }
 
         public void AddEllipse(float x, float y, float w, float h, bool fill, bool stroke)
         {
-            throw new NotImplementedException();
+            Add(fill, stroke, (p, gfx, pen, brush) => gfx.DrawEllipse(pen, brush, p.U(x), p.U(y), p.U(w), p.U(h)));
         }
 
         public void AddLine(float x1, float y1, float x2, float y2)
         {
-            throw new NotImplementedException();
+            Add(false, true, (p, gfx, pen, brush) => gfx.DrawLine(pen, p.U(x1), p.U(y1), p.U(x2), p.U(y2)));
         }
 
         public void AddPie(float x, float y, float w, float h, float startAngle, float sweepAngle, bool fill, bool stroke)
         {
-            throw new NotImplementedException();
+            Add(fill, stroke, (p, gfx, pen, brush) => gfx.DrawPie(pen, brush, p.U(x), p.U(y), p.U(w), p.U(h), startAngle, sweepAngle));
         }
 
         public void AddRectangle(float x, float y, float w, float h, bool fill, bool stroke)
         {
-            throw new NotImplementedException();
+            Add(fill, stroke, (p, gfx, pen, brush) => gfx.DrawRectangle(pen, brush, p.U(x), p.U(y), p.U(w), p.U(h)));
         }
 
         public void AddRoundRect(float x, float y, float w, float h, float rx, float ry, bool fill, bool stroke)
         {
-            throw new NotImplementedException();
+            Add(fill, stroke, (p, gfx, pen, brush) => gfx.DrawRoundedRectangle(pen, brush, p.U(x), p.U(y), p.U(w), p.U(h), 2 * p.U(rx), 2 * p.U(ry)));
         }
 
         public void AddSquare(float x, float y, float side, bool fill, bool stroke)
         {
-            throw new NotImplementedException();
+            AddRectangle(x, y, side, side, fill, stroke);
         }
     }
 
+    // A table whose cells fill its rows from left to right. A cell spans colSpan columns and is
+    // rowSpan row heights tall; column widths are scaled down to fit the page, and rows that run
+    // past the bottom margin carry on to further pages.
     public class PDFTable
     {
-        public PDFTable(int columns)
+        class Cell
         {
+            public int RowSpan, ColSpan;
+            public Color? Back, TextColor;
+            public string Text, Image;
+            public PDFFont Font;
+            public PDFFormField Field;
+            public Pen Border;
         }
 
-        public PDFTable(int columns, float[] columnWidths, PDFMeasurementUnit unit)
+        readonly int columns;
+        readonly float[] columnWidths;
+        readonly PDFMeasurementUnit? widthUnit;
+        readonly List<Cell> cells = new List<Cell>();
+
+        public PDFTable(int columns)
         {
+            this.columns = columns;
+            Pen = new Pen(Color.Black, 1);
+        }
+
+        public PDFTable(int columns, float[] columnWidths, PDFMeasurementUnit unit) : this(columns)
+        {
+            this.columnWidths = columnWidths;
+            widthUnit = unit;
         }
 
         public bool AutoAdjustRowHeight { get; set; }
-
         public SolidBrush Brush { get; set; }
-
         public float CellBottomMargin { get; set; }
-
         public float CellLeftMargin { get; set; }
-
         public float CellRightMargin { get; set; }
-
         public float CellTopMargin { get; set; }
-
         public float ColumnWidth { get; set; }
-
         public Pen Pen { get; set; }
-
         public float RowHeight { get; set; }
 
-        public void AddCell(int p1, int p2, Color backColor, string text, PDFFont font, Color fontColor)
+        Cell Add(int rowSpan, int colSpan)
         {
-            throw new NotImplementedException();
+            Cell cell = new Cell { RowSpan = Math.Max(1, rowSpan), ColSpan = Math.Max(1, Math.Min(colSpan, columns)), Border = Pen };
+            if (Brush != null) cell.Back = Brush.Color;
+            cells.Add(cell);
+            return cell;
         }
 
-        public void AddCell(int p1, int p2, PDFFormField field)
+        public void AddCell(int rowSpan, int colSpan, Color backColor, string text, PDFFont font, Color fontColor)
         {
-            throw new NotImplementedException();
+            Cell cell = Add(rowSpan, colSpan);
+            cell.Back = backColor;
+            cell.Text = text;
+            cell.Font = font;
+            cell.TextColor = fontColor;
         }
 
-        public void AddCell(int p1, int p2, string text)
+        // The field is placed in the cell, which shows its caption.
+        public void AddCell(int rowSpan, int colSpan, PDFFormField field)
         {
-            throw new NotImplementedException();
+            Add(rowSpan, colSpan).Field = field;
         }
 
-        public void AddCell(int p1, int p2, string text, string imageFile)
+        public void AddCell(int rowSpan, int colSpan, string text)
         {
-            throw new NotImplementedException();
+            Add(rowSpan, colSpan).Text = text;
+        }
+
+        // The text with the picture below it, fitted into the rest of the cell.
+        public void AddCell(int rowSpan, int colSpan, string text, string imageFile)
+        {
+            Cell cell = Add(rowSpan, colSpan);
+            cell.Text = text;
+            cell.Image = imageFile;
+        }
+
+        internal void DrawOn(PDFPage page, double x, double y, PDFFont pageFont)
+        {
+            double[] widths = new double[columns];
+            for (int c = 0; c < columns; c++)
+                widths[c] = columnWidths != null && c < columnWidths.Length ? Units.ToPoints(columnWidths[c], widthUnit.Value) : page.U(ColumnWidth);
+            double left = page.U(CellLeftMargin), right = page.U(CellRightMargin), top = page.U(CellTopMargin), bottom = page.U(CellBottomMargin);
+            // Where the columns are wider than the room on the page, the room left beside the
+            // cell margins is shared out among them in proportion.
+            double total = 0;
+            foreach (double w in widths) total += Math.Max(w - left - right, 0);
+            double room = page.WidthPt - x - Math.Min(x, page.RightPt) - columns * (left + right);
+            if (total > room && room > 0)
+                for (int c = 0; c < columns; c++) widths[c] = left + right + Math.Max(widths[c] - left - right, 0) * room / total;
+
+            int i = 0;
+            while (i < cells.Count)
+            {
+                // One row: the cells that fit across the columns.
+                List<Cell> row = new List<Cell>();
+                int used = 0;
+                while (i < cells.Count && used + cells[i].ColSpan <= columns)
+                {
+                    used += cells[i].ColSpan;
+                    row.Add(cells[i++]);
+                }
+                if (row.Count == 0) row.Add(cells[i++]);
+                double height = 0;
+                int col = 0;
+                List<double> cellWidths = new List<double>();
+                foreach (Cell cell in row)
+                {
+                    double w = 0;
+                    for (int c = col; c < col + cell.ColSpan && c < columns; c++) w += widths[c];
+                    col += cell.ColSpan;
+                    cellWidths.Add(w);
+                    double h = cell.RowSpan * page.U(RowHeight);
+                    if (AutoAdjustRowHeight && cell.Text != null)
+                    {
+                        XFont font = (cell.Font ?? pageFont).ToXFont();
+                        h = Math.Max(h, TextLayout.Wrap(cell.Text, font, w - left - right).Count * font.GetHeight() + top + bottom);
+                    }
+                    height = Math.Max(height, h);
+                }
+                if (y + height > page.HeightPt - page.BottomPt && y > page.TopPt)
+                {
+                    page = page.NextPage();
+                    y = page.TopPt;
+                }
+                double cx = x;
+                for (int c = 0; c < row.Count; c++)
+                {
+                    DrawCell(page, row[c], new XRect(cx, y, cellWidths[c], height), new XRect(cx + left, y + top, Math.Max(cellWidths[c] - left - right, 0), Math.Max(height - top - bottom, 0)), pageFont);
+                    cx += cellWidths[c];
+                }
+                y += height;
+            }
+        }
+
+        static void DrawCell(PDFPage page, Cell cell, XRect box, XRect inner, PDFFont pageFont)
+        {
+            XBrush back = cell.Back.HasValue ? new XSolidBrush(Drawing.ToXColor(cell.Back.Value)) : null;
+            XPen border = Drawing.ToXPen(cell.Border);
+            XFont font = (cell.Font ?? pageFont).ToXFont();
+            XBrush ink = new XSolidBrush(Drawing.ToXColor(cell.TextColor ?? Color.Black));
+            string text = cell.Field != null ? cell.Field.Caption : cell.Text;
+            List<string> lines = text == null ? new List<string>() : TextLayout.Wrap(text, font, inner.Width);
+            XImage image = cell.Image == null ? null : Images.Load(cell.Image);
+            page.Drawing.Add(gfx =>
+            {
+                gfx.DrawRectangle(border, back, box);
+                XGraphicsState state = gfx.Save();
+                gfx.IntersectClip(box);
+                TextLayout.Draw(gfx, lines, font, ink, inner, PDFAlignment.TopLeft);
+                if (image != null)
+                {
+                    double textHeight = lines.Count * font.GetHeight();
+                    double scale = Math.Min(1, Math.Min(inner.Width / image.PointWidth, (inner.Height - textHeight) / image.PointHeight));
+                    if (scale > 0) gfx.DrawImage(image, inner.X, inner.Y + textHeight, image.PointWidth * scale, image.PointHeight * scale);
+                }
+                gfx.Restore(state);
+            });
+            if (cell.Field != null)
+            {
+                cell.Field.Rectangle = new RectangleF((float)inner.X, (float)inner.Y, (float)inner.Width, (float)Math.Min(inner.Height, font.GetHeight() * 2));
+                cell.Field.PlacedInPoints = true;
+                page.AddFormField(cell.Field);
+            }
         }
     }
 }

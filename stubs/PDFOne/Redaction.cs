@@ -15,7 +15,8 @@ namespace Gnostice.PDFOne
 {
     public partial class PDFDocument
     {
-        PDFMeasurementUnit measurementUnit = PDFMeasurementUnit.Point;
+        // Inches unless the caller sets another unit.
+        PDFMeasurementUnit measurementUnit = PDFMeasurementUnit.Inch;
 
         public PDFMeasurementUnit MeasurementUnit
         {

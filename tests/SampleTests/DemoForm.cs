@@ -17,6 +17,11 @@ namespace SampleTests
         internal DemoForm()
         {
             Environment.CurrentDirectory = Programs.OutputFolder("008_PDFOneDemo");
+            // The samples read sample.bmp and Test.pdf from Application.StartupPath, which under
+            // the test host is the host's folder.
+            foreach (string file in new[] { "sample.bmp", "Test.pdf" })
+                if (!File.Exists(Path.Combine(Application.StartupPath, file)))
+                    File.Copy(file, Path.Combine(Application.StartupPath, file));
             Form = (Form)Activator.CreateInstance(typeof(PDFOneDemo.WinFormMain));
             Form.Show();
             Application.DoEvents();

@@ -1,0 +1,49 @@
+// Stand-in for the commercial PDF library that can't be had: a page's actions, annotations,
+// form fields and thumbnail.
+using System;
+
+namespace Gnostice.PDFOne
+{
+    public partial class PDFPage
+    {
+        public void AddActionGotoR(PDFPageActionType type, string pdfFile, bool newWindow)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddActionJavaScript(PDFPageActionType type, string javaScript)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddActionLaunch(PDFPageActionType type, string fileName, bool newWindow, bool print)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddActionNamed(PDFPageActionType type, PDFActionName name)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddActionURI(PDFPageActionType type, string uri)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddAnnot(PDFAnnot annot)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddFormField(PDFFormField field)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void AddThumbnail(string imageFile, PDFImageCompressionFormat format)
+        {
+            throw new NotImplementedException();
+        }
+    }
+}
