@@ -68,13 +68,13 @@ namespace Gnostice.PDFOne
 
     public enum PDFFormFieldActionType
     {
-        Javascript,
+        None,
         JavaScript,
+        Javascript = JavaScript,
         Reset,
         Submit,
-        ImportFDF,
         ImportFdf,
-        None
+        ImportFDF = ImportFdf
     }
 
     public enum PDFCheckBoxSymbol
@@ -130,11 +130,11 @@ namespace Gnostice.PDFOne
 
     public enum PDFAnnotBorderStyle
     {
-        Dash,
+        Solid,
         Dashed,
+        Dash = Dashed,
         Dot,
         Underline,
-        Solid,
         Beveled,
         Inset,
         Cloudy
@@ -142,9 +142,9 @@ namespace Gnostice.PDFOne
 
     public enum PDFAnnotBorderEffect
     {
-        Cloudy,
         NoBorderEffects,
-        CloudyBorder,
+        Cloudy,
+        CloudyBorder = Cloudy,
         SmoothBorder
     }
 

@@ -150,7 +150,11 @@ namespace Gnostice.PDFOne
                 pages.Insert(i + 1, next);
             }
             foreach (PDFPage page in pages)
+            {
                 page.Flush();
+                if (page.Fields.Count > 0) FormFields.Write(pdf, page.Target, page.Fields, ApplyFormAppearances);
+                page.Fields.Clear();
+            }
             if (docInfo.Author != null) pdf.Info.Author = docInfo.Author;
             if (docInfo.Creator != null) pdf.Info.Creator = docInfo.Creator;
             if (docInfo.Subject != null) pdf.Info.Subject = docInfo.Subject;

@@ -1,6 +1,7 @@
 // Stand-in for the commercial PDF library that can't be had: a page's actions, annotations,
 // form fields and thumbnail.
 using System;
+using System.Collections.Generic;
 
 namespace Gnostice.PDFOne
 {
@@ -36,9 +37,12 @@ namespace Gnostice.PDFOne
             throw new NotImplementedException();
         }
 
+        // The fields, each with the unit that its rectangle is in, written at Save.
+        internal readonly List<KeyValuePair<PDFFormField, PDFMeasurementUnit>> Fields = new List<KeyValuePair<PDFFormField, PDFMeasurementUnit>>();
+
         public void AddFormField(PDFFormField field)
         {
-            throw new NotImplementedException();
+            Fields.Add(new KeyValuePair<PDFFormField, PDFMeasurementUnit>(field, MeasurementUnit));
         }
 
         public void AddThumbnail(string imageFile, PDFImageCompressionFormat format)

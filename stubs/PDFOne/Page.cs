@@ -20,6 +20,11 @@ namespace Gnostice.PDFOne
         readonly XFontStyleEx style;
         internal readonly PDFFontEmbedType Embedding;
 
+        internal double Size
+        {
+            get { return size; }
+        }
+
         public PDFFont(Font font) : this(font, PDFFontEmbedType.Subset)
         {
         }
@@ -124,8 +129,9 @@ namespace Gnostice.PDFOne
     }
 
     // A table whose cells fill its rows from left to right. A cell spans colSpan columns and is
-    // rowSpan row heights tall; column widths are scaled down to fit the page, and rows that run
-    // past the bottom margin carry on to further pages.
+    // rowSpan row heights tall, or taller to fit its text while AutoAdjustRowHeight is on (the
+    // default); column widths are scaled down to fit the page, and rows that run past the bottom
+    // margin carry on to further pages.
     public class PDFTable
     {
         class Cell
@@ -147,6 +153,7 @@ namespace Gnostice.PDFOne
         {
             this.columns = columns;
             Pen = new Pen(Color.Black, 1);
+            AutoAdjustRowHeight = true;
         }
 
         public PDFTable(int columns, float[] columnWidths, PDFMeasurementUnit unit) : this(columns)
@@ -265,8 +272,7 @@ namespace Gnostice.PDFOne
             XPen border = Drawing.ToXPen(cell.Border);
             XFont font = (cell.Font ?? pageFont).ToXFont();
             XBrush ink = new XSolidBrush(Drawing.ToXColor(cell.TextColor ?? Color.Black));
-            string text = cell.Field != null ? cell.Field.Caption : cell.Text;
-            List<string> lines = text == null ? new List<string>() : TextLayout.Wrap(text, font, inner.Width);
+            List<string> lines = cell.Text == null ? new List<string>() : TextLayout.Wrap(cell.Text, font, inner.Width);
             XImage image = cell.Image == null ? null : Images.Load(cell.Image);
             page.Drawing.Add(gfx =>
             {

@@ -71,8 +71,9 @@ namespace SampleTests
             using (PdfDocument pdf = Written(demo, "txtAdvDrawFilename", "btnTable_Click", "Table.pdf"))
             {
                 Assert.True(pdf.NumberOfPages > 2);
-                Assert.Contains("Languages Supported", Words(pdf.GetPage(1)));
-                Assert.Contains("Feature Title", Words(pdf.GetPage(2)));
+                Assert.Contains("Gnostice Product Details", Words(pdf.GetPage(1)));
+                // The first table runs on to page 2, so the separator page with the second is page 3.
+                Assert.Contains("Feature Title", Words(pdf.GetPage(3)));
                 Assert.Contains("disk.", Words(pdf.GetPage(pdf.NumberOfPages)));
                 Assert.Single(pdf.GetPages().SelectMany(p => p.GetImages()));
             }

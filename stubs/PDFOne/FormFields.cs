@@ -1,0 +1,232 @@
+// Stand-in for the commercial PDF library that can't be had: form fields written into a PDF
+// page as AcroForm fields with widget annotations, and read back from one.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
+using PdfSharp.Pdf;
+
+namespace Gnostice.PDFOne
+{
+    internal static class FormFields
+    {
+        // Field flags (PDF 1.7, 12.7).
+        const int ReadOnly = 1, Required = 2, Multiline = 1 << 12, Password = 1 << 13, NoToggleToOff = 1 << 14,
+            Radio = 1 << 15, Pushbutton = 1 << 16, Combo = 1 << 17, Edit = 1 << 18, Sort = 1 << 19,
+            FileSelect = 1 << 20, MultiSelect = 1 << 21, DoNotSpellCheck = 1 << 22, DoNotScroll = 1 << 23, Comb = 1 << 24;
+        // Annotation flags.
+        const int HiddenFlag = 2, PrintFlag = 4;
+
+        static readonly string[] Symbols = { "4", "l", "8", "u", "n", "H" };
+
+        static PdfDictionary AcroForm(PdfDocument doc)
+        {
+            PdfDictionary acro = doc.Internals.Catalog.Elements.GetDictionary("/AcroForm");
+            if (acro == null)
+            {
+                PdfDictionary fonts = PdfObjects.Dict(doc,
+                    "/Helv", PdfObjects.Indirect(doc, PdfObjects.Dict(doc, "/Type", "/Font", "/Subtype", "/Type1", "/BaseFont", "/Helvetica", "/Encoding", "/WinAnsiEncoding")),
+                    "/ZaDb", PdfObjects.Indirect(doc, PdfObjects.Dict(doc, "/Type", "/Font", "/Subtype", "/Type1", "/BaseFont", "/ZapfDingbats")));
+                acro = PdfObjects.Indirect(doc, PdfObjects.Dict(doc, "/Fields", new PdfArray(doc), "/DR", PdfObjects.Dict(doc, "/Font", fonts), "/DA", "/Helv 0 Tf 0 g"));
+                doc.Internals.Catalog.Elements["/AcroForm"] = acro.Reference;
+            }
+            return acro;
+        }
+
+        static PdfDictionary Resources(PdfDocument doc)
+        {
+            return AcroForm(doc).Elements.GetDictionary("/DR");
+        }
+
+        // Writes each field, its rectangle in the unit given with it, onto the page.
+        internal static void Write(PdfDocument doc, PdfPage page, IEnumerable<KeyValuePair<PDFFormField, PDFMeasurementUnit>> fields, bool appearances)
+        {
+            PdfDictionary acro = AcroForm(doc);
+            acro.Elements["/NeedAppearances"] = new PdfBoolean(!appearances);
+            foreach (KeyValuePair<PDFFormField, PDFMeasurementUnit> placed in fields)
+            {
+                PDFFormField field = placed.Key;
+                PDFMeasurementUnit unit = field.PlacedInPoints ? PDFMeasurementUnit.Point : placed.Value;
+                PdfDictionary dict = FieldDictionary(doc, field);
+                PdfObjects.Indirect(doc, dict);
+                acro.Elements.GetArray("/Fields").Elements.Add(dict.Reference);
+                PDFFormRadioButton radio = field as PDFFormRadioButton;
+                if (radio == null)
+                {
+                    Widget(doc, page, dict, field, field.Rectangle, unit, field.BackgroundColor, field.BorderColor, field.BorderWidth, appearances);
+                    continue;
+                }
+                PdfArray kids = new PdfArray(doc);
+                dict.Elements["/Kids"] = kids;
+                for (int i = 0; i < radio.RadioItems.Count; i++)
+                {
+                    PDFFormRadioItem item = (PDFFormRadioItem)radio.RadioItems[i];
+                    PdfDictionary kid = PdfObjects.Indirect(doc, PdfObjects.Dict(doc, "/Parent", dict));
+                    kids.Elements.Add(kid.Reference);
+                    Widget(doc, page, kid, field, item.Rectangle, unit, item.BackgroundColor, item.BorderColor, item.BorderWidth, appearances);
+                    string state = "/" + Name(item.FieldName, i);
+                    kid.Elements.GetDictionary("/MK").Elements["/CA"] = new PdfString(Symbols[(int)item.Symbol]);
+                    kid.Elements["/AS"] = new PdfName(i == radio.SelectedItemIndex ? state : "/Off");
+                    OnOffAppearance(doc, kid, state, item.Rectangle, unit, item.BackgroundColor, item.BorderColor, item.BorderWidth, item.FontColor, item.Symbol);
+                }
+            }
+        }
+
+        static string Name(string name, int index)
+        {
+            string clean = (name ?? "").Replace(" ", "");
+            return clean.Length > 0 ? clean : "Item" + index;
+        }
+
+        static PdfDictionary FieldDictionary(PdfDocument doc, PDFFormField field)
+        {
+            int flags = 0;
+            PdfDictionary dict = PdfObjects.Dict(doc, "/T", field.FieldName, "/TU", field.ToolTip);
+            string value = field.FieldValue;
+            if (field is PDFFormTextField)
+            {
+                PDFFormTextField text = (PDFFormTextField)field;
+                dict.Elements["/FT"] = new PdfName("/Tx");
+                flags = (text.Required ? Required : 0) | (text.Multiline ? Multiline : 0) | (text.Password ? Password : 0)
+                    | (text.FileSelect ? FileSelect : 0) | (text.DoNotSpellCheck ? DoNotSpellCheck : 0)
+                    | (text.DoNotScroll ? DoNotScroll : 0) | (text.IsComb ? Comb : 0);
+                dict.Elements["/Q"] = new PdfInteger(text.Alignment == PDFTextAlignment.Center ? 1 : text.Alignment == PDFTextAlignment.Right ? 2 : 0);
+                if (text.MaxLength > 0) dict.Elements["/MaxLen"] = new PdfInteger(text.MaxLength);
+                if (text.FocusScript != null)
+                    dict.Elements["/AA"] = PdfObjects.Dict(doc, "/Fo", PdfObjects.JavaScript(doc, text.FocusScript));
+            }
+            else if (field is PDFFormComboBox || field is PDFFormListBox)
+            {
+                dict.Elements["/FT"] = new PdfName("/Ch");
+                PDFFormComboBox combo = field as PDFFormComboBox;
+                PDFFormListBox list = field as PDFFormListBox;
+                flags = (combo != null ? Combo | (combo.Editable ? Edit : 0) : 0) | (list != null && list.MultiSelect ? MultiSelect : 0) | (field.SortList ? Sort : 0);
+                PdfArray options = new PdfArray(doc);
+                foreach (object option in field.OptionList)
+                    options.Elements.Add(new PdfString(option.ToString()));
+                dict.Elements["/Opt"] = options;
+                if (string.IsNullOrEmpty(value) && field.SelectedItemIndex >= 0 && field.SelectedItemIndex < field.OptionList.Count)
+                    value = field.OptionList[field.SelectedItemIndex].ToString();
+            }
+            else
+            {
+                dict.Elements["/FT"] = new PdfName("/Btn");
+                if (field is PDFFormPushButton)
+                {
+                    flags = Pushbutton;
+                    value = null;
+                    PdfDictionary action = ButtonAction(doc, (PDFFormPushButton)field);
+                    if (action != null) dict.Elements["/A"] = action;
+                }
+                else if (field is PDFFormRadioButton)
+                {
+                    PDFFormRadioButton radio = (PDFFormRadioButton)field;
+                    flags = Radio | (radio.AtLeastOneSelectedItem ? NoToggleToOff : 0);
+                    bool on = radio.SelectedItemIndex >= 0 && radio.SelectedItemIndex < radio.RadioItems.Count;
+                    dict.Elements["/V"] = new PdfName(on ? "/" + Name(((PDFFormRadioItem)radio.RadioItems[radio.SelectedItemIndex]).FieldName, radio.SelectedItemIndex) : "/Off");
+                    value = null;
+                }
+                else
+                {
+                    dict.Elements["/V"] = new PdfName(((PDFFormCheckBox)field).Checked ? "/Yes" : "/Off");
+                    value = null;
+                }
+            }
+            dict.Elements["/Ff"] = new PdfInteger(flags);
+            if (value != null) dict.Elements["/V"] = new PdfString(value);
+            if (!string.IsNullOrEmpty(field.DefaultValue) && !(field is PDFFormPushButton)) dict.Elements["/DV"] = new PdfString(field.DefaultValue);
+            return dict;
+        }
+
+        static PdfDictionary ButtonAction(PdfDocument doc, PDFFormPushButton button)
+        {
+            switch (button.ActionType)
+            {
+                case PDFFormFieldActionType.JavaScript: return PdfObjects.JavaScript(doc, button.JavaScript ?? "");
+                case PDFFormFieldActionType.Reset: return PdfObjects.Dict(doc, "/Type", "/Action", "/S", "/ResetForm");
+                case PDFFormFieldActionType.Submit:
+                    return PdfObjects.Dict(doc, "/Type", "/Action", "/S", "/SubmitForm", "/F", PdfObjects.Dict(doc, "/FS", "/URL", "/F", button.SubmitUrl ?? ""));
+                case PDFFormFieldActionType.ImportFdf: return PdfObjects.Dict(doc, "/Type", "/Action", "/S", "/ImportData", "/F", button.FdfFilePath ?? "");
+                default: return null;
+            }
+        }
+
+        // The widget annotation that shows a field (or a radio item) on the page.
+        static void Widget(PdfDocument doc, PdfPage page, PdfDictionary widget, PDFFormField field, RectangleF rect, PDFMeasurementUnit unit,
+            Color back, Color border, float borderWidth, bool appearances)
+        {
+            double u = Units.ToPoints(1, unit);
+            double fontSize = field.Font == null ? 10 : field.Font.Size;
+            widget.Elements["/Type"] = new PdfName("/Annot");
+            widget.Elements["/Subtype"] = new PdfName("/Widget");
+            widget.Elements["/Rect"] = PdfObjects.Rect(rect.X * u, rect.Y * u, rect.Width * u, rect.Height * u, page.Height.Point);
+            widget.Elements["/P"] = page.Reference;
+            widget.Elements["/F"] = new PdfInteger((field.Printable ? PrintFlag : 0) | (field.Visible ? 0 : HiddenFlag));
+            widget.Elements["/DA"] = new PdfString(string.Format(CultureInfo.InvariantCulture, "/{0} {1:0.##} Tf 0 g", field is PDFFormCheckBox || field is PDFFormRadioButton ? "ZaDb" : "Helv", fontSize));
+            PdfDictionary mk = PdfObjects.Dict(doc, "/BC", border.IsEmpty ? null : (object)border, "/BG", back.IsEmpty ? null : (object)back);
+            PDFFormPushButton button = field as PDFFormPushButton;
+            if (button != null)
+            {
+                mk.Elements["/CA"] = new PdfString(button.NormalCaption ?? "");
+                if (button.RolloverCaption != null) mk.Elements["/RC"] = new PdfString(button.RolloverCaption);
+                if (button.DownCaption != null) mk.Elements["/AC"] = new PdfString(button.DownCaption);
+            }
+            PDFFormCheckBox check = field as PDFFormCheckBox;
+            if (check != null) mk.Elements["/CA"] = new PdfString(Symbols[(int)check.Symbol]);
+            widget.Elements["/MK"] = mk;
+            widget.Elements["/BS"] = PdfObjects.Dict(doc, "/W", borderWidth, "/S", "/S");
+            PdfObjects.Annots(page).Elements.Add(widget.Reference);
+            if (check != null)
+            {
+                widget.Elements["/AS"] = new PdfName(check.Checked ? "/Yes" : "/Off");
+                OnOffAppearance(doc, widget, "/Yes", rect, unit, back, border, borderWidth, check.FontColor, check.Symbol);
+            }
+            else if (appearances && !(field is PDFFormRadioButton))
+            {
+                double w = rect.Width * u, h = rect.Height * u;
+                string text = button != null ? button.NormalCaption : field is PDFFormTextField && ((PDFFormTextField)field).Password ? new string('*', (field.FieldValue ?? "").Length) : field.FieldValue;
+                string content = Box(w, h, back, border, borderWidth);
+                if (field is PDFFormListBox)
+                {
+                    for (int i = 0; i < field.OptionList.Count; i++)
+                        content += TextLine(field.OptionList[i].ToString(), fontSize, 2 + borderWidth, h - borderWidth - (i + 1) * fontSize * 1.15);
+                }
+                else
+                {
+                    double x = button != null ? Math.Max(2, (w - TextLayout.Width(text ?? "", new PdfSharp.Drawing.XFont("Helvetica", fontSize)) ) / 2) : 2 + borderWidth;
+                    content += TextLine(text, fontSize, x, (h - fontSize) / 2 + fontSize * 0.22);
+                }
+                widget.Elements["/AP"] = PdfObjects.Dict(doc, "/N", PdfObjects.FormXObject(doc, w, h, content, Resources(doc)));
+            }
+        }
+
+        static string Box(double w, double h, Color back, Color border, float borderWidth)
+        {
+            string content = "";
+            if (!back.IsEmpty) content += string.Format(CultureInfo.InvariantCulture, "{0} rg 0 0 {1:0.##} {2:0.##} re f\n", PdfObjects.Rgb(back), w, h);
+            if (!border.IsEmpty && borderWidth > 0)
+                content += string.Format(CultureInfo.InvariantCulture, "{0} RG {1:0.##} w {2:0.##} {2:0.##} {3:0.##} {4:0.##} re S\n", PdfObjects.Rgb(border), borderWidth, borderWidth / 2, w - borderWidth, h - borderWidth);
+            return content;
+        }
+
+        static string TextLine(string text, double size, double x, double y)
+        {
+            return string.Format(CultureInfo.InvariantCulture, "/Tx BMC BT /Helv {0:0.##} Tf 0 g {1:0.##} {2:0.##} Td {3} Tj ET EMC\n", size, x, y, PdfObjects.Literal(text));
+        }
+
+        // The on and off looks of a check box or radio item: its symbol drawn in ZapfDingbats.
+        static void OnOffAppearance(PdfDocument doc, PdfDictionary widget, string onState, RectangleF rect, PDFMeasurementUnit unit,
+            Color back, Color border, float borderWidth, Color ink, PDFCheckBoxSymbol symbol)
+        {
+            double u = Units.ToPoints(1, unit);
+            double w = rect.Width * u, h = rect.Height * u, size = Math.Min(w, h) * 0.8;
+            string box = Box(w, h, back, border, borderWidth);
+            string mark = string.Format(CultureInfo.InvariantCulture, "{0} rg BT /ZaDb {1:0.##} Tf {2:0.##} {3:0.##} Td ({4}) Tj ET\n",
+                PdfObjects.Rgb(ink), size, (w - size * 0.75) / 2, (h - size * 0.7) / 2, Symbols[(int)symbol]);
+            PdfDictionary normal = PdfObjects.Dict(doc, onState, PdfObjects.FormXObject(doc, w, h, box + mark, Resources(doc)),
+                "/Off", PdfObjects.FormXObject(doc, w, h, box, Resources(doc)));
+            widget.Elements["/AP"] = PdfObjects.Dict(doc, "/N", normal);
+        }
+    }
+}
