@@ -23,52 +23,22 @@ namespace Gnostice.PDFOne
             return PdfReader.Open(new MemoryStream(loadedBytes ?? SavedBytes()), PdfDocumentOpenMode.Import);
         }
 
+        // The page's annotations, positions in MeasurementUnit from the page's top left.
         public ArrayList GetAllAnnotations(int pageNo)
         {
-            throw new NotImplementedException();
+            return Annotations.Read(pdf, pdf.Pages[pageNo - 1], measurementUnit);
         }
 
+        // Replaces the page's annotations with the list, written at Save.
         public void SetAllAnnotations(int pageNo, ArrayList annotations)
         {
-            throw new NotImplementedException();
+            PDFPage page = GetPage(pageNo);
+            Annotations.Remove(page.Target);
+            foreach (PDFAnnot annot in annotations)
+                page.Annots.Add(new System.Collections.Generic.KeyValuePair<PDFAnnot, PDFMeasurementUnit>(annot, measurementUnit));
         }
 
         public bool ApplyFormAppearances { get; set; }
-
-        public PDFBookmark AddBookmark(string title, PDFBookmark parent, int p3, int p4, int p5, int p6, int p7)
-        {
-            throw new NotImplementedException();
-        }
-
-        public PDFBookmark AddBookmark(string title, PDFBookmark parent, int pageNo)
-        {
-            throw new NotImplementedException();
-        }
-
-        public PDFBookmark AddBookmark(string title, PDFBookmark parent, int pageNo, bool p4)
-        {
-            throw new NotImplementedException();
-        }
-
-        public PDFBookmark AddBookmark(string title, PDFBookmark parent, string launchFile, bool p4)
-        {
-            throw new NotImplementedException();
-        }
-
-        public PDFBookmark AddBookmark(string title, PDFBookmark parent, string pdfFile, int pageNo, bool newWindow)
-        {
-            throw new NotImplementedException();
-        }
-
-        public PDFBookmark AddBookmark(string title, PDFBookmark parent, string uri)
-        {
-            throw new NotImplementedException();
-        }
-
-        public PDFBookmark AddBookmark(string title, string javaScript, PDFBookmark parent)
-        {
-            throw new NotImplementedException();
-        }
 
         public void AddDocLevelAction(PDFDocEvent docEvent, string javaScript)
         {
@@ -111,11 +81,6 @@ namespace Gnostice.PDFOne
         }
 
         public ArrayList GetAllFormFields(int pageNo)
-        {
-            throw new NotImplementedException();
-        }
-
-        public PDFBookmark GetFirstBookmark()
         {
             throw new NotImplementedException();
         }

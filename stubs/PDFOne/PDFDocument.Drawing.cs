@@ -154,7 +154,10 @@ namespace Gnostice.PDFOne
                 page.Flush();
                 if (page.Fields.Count > 0) FormFields.Write(pdf, page.Target, page.Fields, ApplyFormAppearances);
                 page.Fields.Clear();
+                if (page.Annots.Count > 0) Annotations.Write(pdf, page.Target, page.Annots);
+                page.Annots.Clear();
             }
+            if (bookmarks != null) bookmarks.WriteOutline(pdf);
             if (docInfo.Author != null) pdf.Info.Author = docInfo.Author;
             if (docInfo.Creator != null) pdf.Info.Creator = docInfo.Creator;
             if (docInfo.Subject != null) pdf.Info.Subject = docInfo.Subject;

@@ -35,6 +35,9 @@ namespace Gnostice.PDFOne
             Close();
             loadedBytes = File.ReadAllBytes(fileName);
             pdf = PdfReader.Open(new MemoryStream(loadedBytes), PdfDocumentOpenMode.Modify);
+            pages.Clear();
+            currentPage = null;
+            bookmarks = null;
         }
 
         // The loaded file as PdfPig reads it.

@@ -32,9 +32,12 @@ namespace Gnostice.PDFOne
             throw new NotImplementedException();
         }
 
+        // The annotations, each with the unit that its positions are in, written at Save.
+        internal readonly List<KeyValuePair<PDFAnnot, PDFMeasurementUnit>> Annots = new List<KeyValuePair<PDFAnnot, PDFMeasurementUnit>>();
+
         public void AddAnnot(PDFAnnot annot)
         {
-            throw new NotImplementedException();
+            Annots.Add(new KeyValuePair<PDFAnnot, PDFMeasurementUnit>(annot, MeasurementUnit));
         }
 
         // The fields, each with the unit that its rectangle is in, written at Save.

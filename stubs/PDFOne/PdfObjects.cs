@@ -38,7 +38,8 @@ namespace Gnostice.PDFOne
             if (value is string)
             {
                 string s = (string)value;
-                if (s.StartsWith("/")) return new PdfName(s);
+                // A name is "/" and a word; anything else (a path such as /tmp/a.pdf) is text.
+                if (s.StartsWith("/") && s.Length > 1 && s.IndexOfAny(new[] { '/', '\\', ' ', '.', ':' }, 1) < 0) return new PdfName(s);
                 return s.All(c => c < 128) ? new PdfString(s) : new PdfString(s, PdfStringEncoding.Unicode);
             }
             if (value is bool) return new PdfBoolean((bool)value);

@@ -4,6 +4,9 @@ using System.Windows.Forms;
 using UglyToad.PdfPig;
 using UglyToad.PdfPig.AcroForms;
 using UglyToad.PdfPig.AcroForms.Fields;
+using UglyToad.PdfPig.Annotations;
+using UglyToad.PdfPig.Outline;
+using UglyToad.PdfPig.Outline.Destinations;
 using Xunit;
 
 namespace SampleTests
@@ -40,6 +43,47 @@ namespace SampleTests
                 Assert.Equal(8, ((AcroListBoxField)fields["list1"]).Options.Count);
                 Assert.True(((AcroCheckboxField)fields["check"]).IsChecked);
                 Assert.IsType<AcroPushButtonField>(fields["button4"]);
+            }
+        }
+    
+        [Fact]
+        public void AnnotationsWritesEachKindWithItsContents()
+        {
+            using (DemoForm demo = new DemoForm())
+            using (PdfDocument pdf = Written(demo, "txtAdvancedFeatures", "btnAnnots_Click", "Annotations.pdf"))
+            {
+                var page1 = pdf.GetPage(1).GetAnnotations().ToList();
+                var page2 = pdf.GetPage(2).GetAnnotations().ToList();
+                Assert.Equal("Line Line Circle Circle Square Square Polygon Caret", string.Join(" ", page1.Select(a => a.Type)));
+                Assert.Equal("like this text here", page1.Last().Content);
+                Assert.Equal("PolyLine Text Text Text FreeText Squiggly Underline Highlight StrikeOut Ink FileAttachment", string.Join(" ", page2.Take(11).Select(a => a.Type)));
+                Assert.Equal(6, page2.Count(a => a.Type == AnnotationType.Link));
+                Assert.Contains("www.demo-vendor.example", page2.Last().AnnotationDictionary.Data["A"].ToString());
+            }
+        }
+
+        [Fact]
+        public void BookmarksWritesTheTreeAndEachActionKind()
+        {
+            using (DemoForm demo = new DemoForm())
+            using (PdfDocument pdf = Written(demo, "txtAdvancedFeatures", "btnBookmark_Click", "Bookmarks.pdf"))
+            {
+                Bookmarks bookmarks;
+                Assert.True(pdf.TryGetBookmarks(out bookmarks));
+                Assert.Equal(new[] { "Hierarchy", "Actions" }, bookmarks.Roots.Select(b => b.Title));
+                BookmarkNode hierarchy = bookmarks.Roots[0];
+                Assert.Equal(5, hierarchy.Children.Count);
+                Assert.Equal("2.4.5", hierarchy.Children[1].Children[3].Children[4].Title);
+                Assert.Equal(5, ((DocumentBookmarkNode)hierarchy.Children[1].Children[3].Children[4]).PageNumber);
+                // PdfPig lists no bookmark whose action is a launch or a script; the file has them.
+                var actions = bookmarks.Roots[1].Children;
+                Assert.Equal(new[] { "Open External PDF in new window", "www.demo-vendor.example", "View specific part of the Current Document", "Goto Page Number 5" }, actions.Select(b => b.Title));
+                Assert.IsType<ExternalBookmarkNode>(actions[0]);
+                Assert.Equal("www.demo-vendor.example", ((UriBookmarkNode)actions[1]).Uri);
+                Assert.Equal(5, ((DocumentBookmarkNode)actions[3]).PageNumber);
+                string raw = System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(demo.Output("Bookmarks.pdf")));
+                Assert.Contains("/Title(Lauch External File)", raw);
+                Assert.Contains("/S/JavaScript/JS(app.alert\\(\"This is a Java Script example\"\\))", raw);
             }
         }
     }
