@@ -104,8 +104,7 @@ namespace Gnostice.PDFOne
                 if (annot is PDFMarkupAnnot)
                 {
                     // Quad points go top left, top right, bottom left, bottom right.
-                    PointF[] q = annot.Vertices;
-                    dict.Elements["/QuadPoints"] = PdfObjects.Array(doc, new[] { q[2], q[3], q[0], q[1] }.SelectMany(pt).ToArray());
+                    dict.Elements["/QuadPoints"] = PdfObjects.Array(doc, annot.Vertices.SelectMany(pt).ToArray());
                 }
                 if (annot is PDFLinkAnnot)
                 {
@@ -201,8 +200,7 @@ namespace Gnostice.PDFOne
                         PDFMarkupAnnot markup = new PDFMarkupAnnot();
                         string style = dict.Elements.GetName("/Subtype").TrimStart('/');
                         markup.MarkupStyle = style == "Squiggly" ? PDFMarkupStyle.SquigglyUnderline : (PDFMarkupStyle)Enum.Parse(typeof(PDFMarkupStyle), style);
-                        PointF[] q = points(dict.Elements.GetArray("/QuadPoints"));
-                        if (q.Length >= 4) markup.Vertices = new[] { q[2], q[3], q[0], q[1] };
+                        markup.Vertices = points(dict.Elements.GetArray("/QuadPoints"));
                         annot = markup;
                         break;
                     case "/Link":

@@ -40,26 +40,6 @@ namespace Gnostice.PDFOne
 
         public bool ApplyFormAppearances { get; set; }
 
-        public void AddDocLevelAction(PDFDocEvent docEvent, string javaScript)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void AddOpenActionGotoR(string pdfFile, bool p2)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void AddOpenActionJavaScript(string javaScript)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void AddOpenActionURI(string uri)
-        {
-            throw new NotImplementedException();
-        }
-
 
         public void AppendPagesFrom(string fileName, string pageRange)
         {

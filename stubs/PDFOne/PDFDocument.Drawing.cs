@@ -138,6 +138,7 @@ namespace Gnostice.PDFOne
         // Adds the pages that text or tables carried on to, then draws every page's drawing.
         void WritePages()
         {
+            if (pdf.PageCount == 0) AddPage(new PDFPage());
             for (int i = 0; i < pages.Count; i++)
             {
                 PDFPage next = pages[i].Continuation;
@@ -152,18 +153,45 @@ namespace Gnostice.PDFOne
             foreach (PDFPage page in pages)
             {
                 page.Flush();
+                page.WriteExtras(pdf);
                 if (page.Fields.Count > 0) FormFields.Write(pdf, page.Target, page.Fields, ApplyFormAppearances);
                 page.Fields.Clear();
                 if (page.Annots.Count > 0) Annotations.Write(pdf, page.Target, page.Annots);
                 page.Annots.Clear();
             }
+            if (loadedBytes == null) NameWholeFonts();
             if (bookmarks != null) bookmarks.WriteOutline(pdf);
+            WriteDocumentActions();
             if (docInfo.Author != null) pdf.Info.Author = docInfo.Author;
             if (docInfo.Creator != null) pdf.Info.Creator = docInfo.Creator;
             if (docInfo.Subject != null) pdf.Info.Subject = docInfo.Subject;
             if (docInfo.Title != null) pdf.Info.Title = docInfo.Title;
             if (PageMode == PDFPageMode.UseThumbnails) pdf.PageMode = PdfPageMode.UseThumbs;
             if (PageMode == PDFPageMode.Bookmarks) pdf.PageMode = PdfPageMode.UseOutlines;
+        }
+
+        // PDFsharp tags every font it embeds as a subset (ABCDEF+Name), also one whose whole file
+        // it embeds; in a new document the only single-byte TrueType fonts are those embedded whole
+        // (PDFFontEmbedType.Full), so their tag goes.
+        void NameWholeFonts()
+        {
+            foreach (PdfPage page in pdf.Pages)
+            {
+                PdfDictionary fonts = page.Resources.Elements.GetDictionary("/Font");
+                if (fonts == null) continue;
+                foreach (string key in fonts.Elements.Keys)
+                {
+                    PdfDictionary font = fonts.Elements.GetDictionary(key);
+                    if (font == null || font.Elements.GetName("/Subtype") != "/TrueType") continue;
+                    PdfDictionary descriptor = font.Elements.GetDictionary("/FontDescriptor");
+                    foreach (PdfDictionary dict in new[] { font, descriptor })
+                    {
+                        string key2 = dict == font ? "/BaseFont" : "/FontName";
+                        string name = dict == null ? null : dict.Elements.GetName(key2);
+                        if (name != null && name.Length > 8 && name[7] == '+') dict.Elements[key2] = new PdfName("/" + name.Substring(8));
+                    }
+                }
+            }
         }
     }
 }

@@ -149,6 +149,13 @@ namespace Gnostice.PDFOne
             XFont xfont = font.ToXFont();
             XBrush brush = CurrentBrush(true);
             double left = U(x), top = U(y);
+            // A tab stands for four spaces.
+            text = text.Replace("\t", "    ");
+            if (font.Embedding == PDFFontEmbedType.None)
+            {
+                WriteStandardText(text, font, left, top);
+                return;
+            }
             Drawing.Add(gfx => gfx.DrawString(text, xfont, brush, left, top, XStringFormats.TopLeft));
         }
 

@@ -59,10 +59,22 @@ namespace Gnostice.PDFOne
             Embedding = PDFFontEmbedType.Subset;
         }
 
+        // The resource name of the standard face that an unembedded font is written in.
+        internal string StandardName
+        {
+            get
+            {
+                string f = family.ToLowerInvariant();
+                return f.Contains("times") ? "TimesRoman" : f.Contains("cour") ? "Courier" : "Helvetica";
+            }
+        }
+
         internal XFont ToXFont()
         {
-            PdfFontEmbedding embedding = Embedding == PDFFontEmbedType.Full ? PdfFontEmbedding.EmbedCompleteFontFile : PdfFontEmbedding.TryComputeSubset;
-            return new XFont(family, size, style, new XPdfFontOptions(PdfFontEncoding.Unicode, embedding));
+            // PDFsharp embeds a whole font file only for a single-byte (WinAnsi) font.
+            if (Embedding == PDFFontEmbedType.Full)
+                return new XFont(family, size, style, new XPdfFontOptions(PdfFontEncoding.WinAnsi, PdfFontEmbedding.EmbedCompleteFontFile));
+            return new XFont(family, size, style, new XPdfFontOptions(PdfFontEncoding.Unicode, PdfFontEmbedding.TryComputeSubset));
         }
     }
 

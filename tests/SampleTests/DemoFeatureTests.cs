@@ -86,5 +86,68 @@ namespace SampleTests
                 Assert.Contains("/S/JavaScript/JS(app.alert\\(\"This is a Java Script example\"\\))", raw);
             }
         }
+    
+        static string Raw(DemoForm demo, string file)
+        {
+            return System.Text.Encoding.GetEncoding(1252).GetString(File.ReadAllBytes(demo.Output(file)));
+        }
+
+        [Fact]
+        public void PageDocumentAndOpenActionsAreInTheFile()
+        {
+            using (DemoForm demo = new DemoForm())
+            {
+                using (PdfDocument pdf = Written(demo, "txtAdvancedFeatures", "btnPageActions_Click", "PageActions.pdf"))
+                {
+                    Assert.True(pdf.GetPage(2).Dictionary.Data.ContainsKey("AA"));
+                    Assert.False(pdf.GetPage(1).Dictionary.Data.ContainsKey("AA"));
+                }
+                string page = Raw(demo, "PageActions.pdf");
+                Assert.Contains("/AA<</O<</Type/Action/S/JavaScript/JS(app.alert\\('Javascript'\\))/Next<</S/GoToR/F(Test.pdf)", page);
+                Assert.Contains("/N/LastPage/Next<</S/URI/URI(www.pdfdemo.example)>>", page);
+                Assert.Contains("/C<</S/Launch/F(sample.bmp)", page);
+                using (PdfDocument pdf = Written(demo, "txtAdvancedFeatures", "btnDocActions_Click", "DocumentActions.pdf"))
+                {
+                    Assert.Contains("2 JavaScripts will be executed", pdf.GetPage(1).Text);
+                }
+                string raw = Raw(demo, "DocumentActions.pdf");
+                Assert.Contains("/WP<</S/JavaScript/JS(app.alert\\(\"Befor Print Action1\"\\))/Next<</S/JavaScript/JS(app.alert\\(\"Befor Print Action2\"\\))", raw.Replace("/Type/Action", ""));
+                Assert.Contains("/WC<<", raw);
+                demo.Get<TextBox>("txtAdvancedFeatures").Text = "";
+                demo.Call("btnOpenActions_Click");
+                raw = Raw(demo, "OpenActions.pdf");
+                Assert.Contains("/OpenAction<</S/GoToR", raw);
+                Assert.Contains("/URI(www.pdfdemo.example)", raw);
+            }
+        }
+
+        [Fact]
+        public void FontEmbeddingFollowsEachFontsEmbedType()
+        {
+            using (DemoForm demo = new DemoForm())
+            using (PdfDocument pdf = Written(demo, "txtAdvancedFeatures", "btnFontEmbed_Click", "FontEmbed.pdf"))
+            {
+                Assert.Contains("Arial - Not Embedded", pdf.GetPage(1).Text);
+                Assert.Contains("Добро", pdf.GetPage(1).Text);
+            }
+            string raw = System.Text.Encoding.GetEncoding(1252).GetString(File.ReadAllBytes(Path.Combine(Programs.OutputFolder("008_PDFOneDemo"), "FontEmbed.pdf")));
+            Assert.Contains("/BaseFont/Helvetica/Encoding/WinAnsiEncoding", raw);
+            // The full font has no subset tag (ABCDEF+) before its name; the subsets have.
+            Assert.Contains("/BaseFont/Liberation#20Mono", raw);
+            Assert.Matches("/BaseFont/[A-Z]{6}\\+Liberation#20Serif", raw);
+        }
+
+        [Fact]
+        public void ThumbnailsAreOnBothPages()
+        {
+            using (DemoForm demo = new DemoForm())
+            using (PdfDocument pdf = Written(demo, "txtAdvancedFeatures", "btnThumnail_Click", "Thumnail.pdf"))
+            {
+                Assert.Equal(2, pdf.NumberOfPages);
+                Assert.True(pdf.GetPage(1).Dictionary.Data.ContainsKey("Thumb"));
+                Assert.True(pdf.GetPage(2).Dictionary.Data.ContainsKey("Thumb"));
+                Assert.Contains("Thumbnail Demo", pdf.GetPage(1).Text);
+            }
+        }
     }
 }
