@@ -437,7 +437,7 @@ namespace PDFOneDemo
                 {
                     return -1;
                 }
-                // The unit indexes are 0 inch, 1 point, 2 millimetre, 3 centimetre and 4 pica.
+                // The unit indexes are 0 inch, 1 point, 2 centimetre, 3 millimetre and 4 pica.
                 // This sets the unit for the whole document, not just for this field.
                 switch (cmbFormMUnit.SelectedIndex)
                 {
@@ -448,10 +448,10 @@ namespace PDFOneDemo
                         formDoc.MeasurementUnit = PDFMeasurementUnit.Point;
                         break;
                     case 2:
-                        formDoc.MeasurementUnit = PDFMeasurementUnit.Millimeter;
+                        formDoc.MeasurementUnit = PDFMeasurementUnit.Centimeter;
                         break;
                     case 3:
-                        formDoc.MeasurementUnit = PDFMeasurementUnit.Centimeter;
+                        formDoc.MeasurementUnit = PDFMeasurementUnit.Millimeter;
                         break;
                     case 4:
                         formDoc.MeasurementUnit = PDFMeasurementUnit.Pica;
@@ -543,10 +543,10 @@ namespace PDFOneDemo
                         formDoc.MeasurementUnit = PDFMeasurementUnit.Point;
                         break;
                     case 2:
-                        formDoc.MeasurementUnit = PDFMeasurementUnit.Millimeter;
+                        formDoc.MeasurementUnit = PDFMeasurementUnit.Centimeter;
                         break;
                     case 3:
-                        formDoc.MeasurementUnit = PDFMeasurementUnit.Centimeter;
+                        formDoc.MeasurementUnit = PDFMeasurementUnit.Millimeter;
                         break;
                     case 4:
                         formDoc.MeasurementUnit = PDFMeasurementUnit.Pica;
@@ -614,10 +614,10 @@ namespace PDFOneDemo
                         formDoc.MeasurementUnit = PDFMeasurementUnit.Point;
                         break;
                     case 2:
-                        formDoc.MeasurementUnit = PDFMeasurementUnit.Millimeter;
+                        formDoc.MeasurementUnit = PDFMeasurementUnit.Centimeter;
                         break;
                     case 3:
-                        formDoc.MeasurementUnit = PDFMeasurementUnit.Centimeter;
+                        formDoc.MeasurementUnit = PDFMeasurementUnit.Millimeter;
                         break;
                     case 4:
                         formDoc.MeasurementUnit = PDFMeasurementUnit.Pica;
@@ -683,10 +683,10 @@ namespace PDFOneDemo
                         formDoc.MeasurementUnit = PDFMeasurementUnit.Point;
                         break;
                     case 2:
-                        formDoc.MeasurementUnit = PDFMeasurementUnit.Millimeter;
+                        formDoc.MeasurementUnit = PDFMeasurementUnit.Centimeter;
                         break;
                     case 3:
-                        formDoc.MeasurementUnit = PDFMeasurementUnit.Centimeter;
+                        formDoc.MeasurementUnit = PDFMeasurementUnit.Millimeter;
                         break;
                     case 4:
                         formDoc.MeasurementUnit = PDFMeasurementUnit.Pica;
@@ -763,10 +763,10 @@ namespace PDFOneDemo
                         formDoc.MeasurementUnit = PDFMeasurementUnit.Point;
                         break;
                     case 2:
-                        formDoc.MeasurementUnit = PDFMeasurementUnit.Millimeter;
+                        formDoc.MeasurementUnit = PDFMeasurementUnit.Centimeter;
                         break;
                     case 3:
-                        formDoc.MeasurementUnit = PDFMeasurementUnit.Centimeter;
+                        formDoc.MeasurementUnit = PDFMeasurementUnit.Millimeter;
                         break;
                     case 4:
                         formDoc.MeasurementUnit = PDFMeasurementUnit.Pica;

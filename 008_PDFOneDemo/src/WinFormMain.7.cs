@@ -923,18 +923,18 @@ namespace PDFOneDemo
 			{
 				// CheckNumber turns each box's text into the number used for the rectangle.
 				radItem.Rectangle = new RectangleF(CheckNumber(txtradX.Text), CheckNumber(txtradY.Text), CheckNumber(txtRadWidth.Text), CheckNumber(txtradHeight.Text));
-				// The unit indexes follow cmbFormMUnit: 0 cm, 1 points, 2 inch, 3 mm, 4 pica.
+				// The unit indexes follow cmbFormMUnit: 0 inch, 1 points, 2 cm, 3 mm, 4 pica.
 				// ClearFormFields selects 1, points.
 				switch(cmbFormMUnit.SelectedIndex)
 				{
 					case 0:
-						((PDFDocument)formDoc).MeasurementUnit = PDFMeasurementUnit.CM;
+						((PDFDocument)formDoc).MeasurementUnit = PDFMeasurementUnit.INCH;
 						break;
 					case 1:
 						((PDFDocument)formDoc).MeasurementUnit = PDFMeasurementUnit.POINTS;
 						break;
 					case 2:
-						((PDFDocument)formDoc).MeasurementUnit = PDFMeasurementUnit.INCH;
+						((PDFDocument)formDoc).MeasurementUnit = PDFMeasurementUnit.CM;
 						break;
 					case 3:
 						((PDFDocument)formDoc).MeasurementUnit = PDFMeasurementUnit.MM;

@@ -273,27 +273,27 @@ namespace PDFOneDemo
                 {
                     case 0:
                         {
-                            formDoc.MeasurementUnit = PDFMeasurementUnit.Centimeter;
+                            formDoc.MeasurementUnit = PDFMeasurementUnit.Inch;
                             break;
                         }
                     case 1:
                         {
-                            formDoc.MeasurementUnit = PDFMeasurementUnit.Inch;
+                            formDoc.MeasurementUnit = PDFMeasurementUnit.Point;
                             break;
                         }
                     case 2:
                         {
-                            formDoc.MeasurementUnit = PDFMeasurementUnit.MillMeter;
+                            formDoc.MeasurementUnit = PDFMeasurementUnit.Centimeter;
                             break;
                         }
                     case 3:
                         {
-                            formDoc.MeasurementUnit = PDFMeasurementUnit.Millipoint;
+                            formDoc.MeasurementUnit = PDFMeasurementUnit.MillMeter;
                             break;
                         }
                     case 4:
                         {
-                            formDoc.MeasurementUnit = PDFMeasurementUnit.Point;
+                            formDoc.MeasurementUnit = PDFMeasurementUnit.Pica;
                             break;
                         }
                 }

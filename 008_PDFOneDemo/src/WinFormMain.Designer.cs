@@ -826,8 +826,8 @@ namespace PDFOneDemo
             // chkListStyle
             // 
             this.chkListStyle.Items.AddRange(new object[] {
-                                                         "Italic",
-                                                         "Bold"});
+                                                         "Bold",
+                                                         "Italic"});
             this.chkListStyle.Location = new System.Drawing.Point(168, 54);
             this.chkListStyle.Name = "chkListStyle";
             this.chkListStyle.Size = new System.Drawing.Size(81, 34);

@@ -228,5 +228,162 @@ namespace Gnostice.PDFOne
                 "/Off", PdfObjects.FormXObject(doc, w, h, box, Resources(doc)));
             widget.Elements["/AP"] = PdfObjects.Dict(doc, "/N", normal);
         }
+
+        #region Reading
+
+        // The field that a widget shows: the widget itself, or its parent where the widget is one
+        // of a radio group's items.
+        static PdfDictionary FieldOf(PdfDictionary widget)
+        {
+            PdfDictionary parent = widget.Elements.GetDictionary("/Parent");
+            return widget.Elements.ContainsKey("/T") || parent == null ? widget : parent;
+        }
+
+        static bool IsWidget(PdfDictionary annot)
+        {
+            return annot != null && annot.Elements.GetName("/Subtype") == "/Widget";
+        }
+
+        // The page's fields, rectangles in points from the page's top left; null where it has none.
+        internal static ArrayList Read(PdfDocument doc, PdfPage page)
+        {
+            PdfArray annots = page.Elements.GetArray("/Annots");
+            double height = page.Height.Point;
+            ArrayList list = new ArrayList();
+            Dictionary<PdfDictionary, PDFFormRadioButton> groups = new Dictionary<PdfDictionary, PDFFormRadioButton>();
+            for (int i = 0; annots != null && i < annots.Elements.Count; i++)
+            {
+                PdfDictionary widget = annots.Elements.GetDictionary(i);
+                if (!IsWidget(widget)) continue;
+                PdfDictionary dict = FieldOf(widget);
+                string type = dict.Elements.GetName("/FT");
+                int flags = dict.Elements.GetInteger("/Ff");
+                RectangleF rect = PdfObjects.ReadRect(widget, height);
+                PdfDictionary mk = widget.Elements.GetDictionary("/MK");
+                Color back = mk == null ? Color.Empty : PdfObjects.ReadColour(mk.Elements.GetArray("/BG"), Color.Empty);
+                Color border = mk == null ? Color.Empty : PdfObjects.ReadColour(mk.Elements.GetArray("/BC"), Color.Empty);
+                PdfDictionary bs = widget.Elements.GetDictionary("/BS");
+                float borderWidth = bs == null ? 1 : (float)bs.Elements.GetReal("/W");
+                string caption = mk == null ? null : mk.Elements.GetString("/CA");
+                PDFCheckBoxSymbol symbol = (PDFCheckBoxSymbol)Math.Max(0, System.Array.IndexOf(Symbols, caption));
+                if (type == "/Btn" && (flags & Radio) != 0)
+                {
+                    PDFFormRadioButton group;
+                    if (!groups.TryGetValue(dict, out group))
+                    {
+                        group = new PDFFormRadioButton { AtLeastOneSelectedItem = (flags & NoToggleToOff) != 0 };
+                        groups[dict] = group;
+                        Common(group, dict, widget, rect);
+                        list.Add(group);
+                    }
+                    PDFFormRadioItem item = new PDFFormRadioItem { Rectangle = rect, ReadRectangle = rect, BackgroundColor = back, BorderColor = border, BorderWidth = borderWidth, Symbol = symbol };
+                    PdfDictionary states = widget.Elements.GetDictionary("/AP") == null ? null : widget.Elements.GetDictionary("/AP").Elements.GetDictionary("/N");
+                    foreach (string state in states == null ? new string[0] : states.Elements.Keys)
+                        if (state != "/Off") item.FieldName = state.TrimStart('/');
+                    if (dict.Elements.GetName("/V") == "/" + item.FieldName) group.SelectedItemIndex = group.RadioItems.Count;
+                    group.AddRadioItem(item);
+                    continue;
+                }
+                PDFFormField field;
+                if (type == "/Tx")
+                {
+                    PDFFormTextField text = new PDFFormTextField
+                    {
+                        Required = (flags & Required) != 0, Multiline = (flags & Multiline) != 0, Password = (flags & Password) != 0,
+                        FileSelect = (flags & FileSelect) != 0, DoNotSpellCheck = (flags & DoNotSpellCheck) != 0,
+                        DoNotScroll = (flags & DoNotScroll) != 0, IsComb = (flags & Comb) != 0, MaxLength = dict.Elements.GetInteger("/MaxLen")
+                    };
+                    int q = dict.Elements.GetInteger("/Q");
+                    text.Alignment = q == 1 ? PDFTextAlignment.Center : q == 2 ? PDFTextAlignment.Right : PDFTextAlignment.Left;
+                    PdfDictionary aa = dict.Elements.GetDictionary("/AA");
+                    PdfDictionary focus = aa == null ? null : aa.Elements.GetDictionary("/Fo");
+                    if (focus != null) text.FocusScript = focus.Elements.GetString("/JS");
+                    field = text;
+                }
+                else if (type == "/Ch")
+                {
+                    field = (flags & Combo) != 0 ? (PDFFormField)new PDFFormComboBox { Editable = (flags & Edit) != 0 } : new PDFFormListBox { MultiSelect = (flags & MultiSelect) != 0 };
+                    field.SortList = (flags & Sort) != 0;
+                    PdfArray options = dict.Elements.GetArray("/Opt");
+                    for (int o = 0; options != null && o < options.Elements.Count; o++)
+                    {
+                        PdfArray pair = options.Elements.GetArray(o);
+                        field.OptionList.Add(pair != null ? pair.Elements.GetString(pair.Elements.Count - 1) : options.Elements.GetString(o));
+                    }
+                }
+                else if (type == "/Btn" && (flags & Pushbutton) != 0)
+                {
+                    PDFFormPushButton button = new PDFFormPushButton
+                    {
+                        NormalCaption = caption, RolloverCaption = mk == null ? null : mk.Elements.GetString("/RC"), DownCaption = mk == null ? null : mk.Elements.GetString("/AC")
+                    };
+                    PdfDictionary action = widget.Elements.GetDictionary("/A") ?? dict.Elements.GetDictionary("/A");
+                    string kind = action == null ? "" : action.Elements.GetName("/S");
+                    button.ActionType = kind == "/JavaScript" ? PDFFormFieldActionType.JavaScript : kind == "/ResetForm" ? PDFFormFieldActionType.Reset
+                        : kind == "/SubmitForm" ? PDFFormFieldActionType.Submit : kind == "/ImportData" ? PDFFormFieldActionType.ImportFdf : PDFFormFieldActionType.None;
+                    if (action != null)
+                    {
+                        button.JavaScript = action.Elements.GetString("/JS");
+                        PdfDictionary spec = action.Elements.GetDictionary("/F");
+                        string file = spec != null ? spec.Elements.GetString("/F") : action.Elements.GetString("/F");
+                        if (kind == "/SubmitForm") button.SubmitUrl = file;
+                        if (kind == "/ImportData") button.FdfFilePath = file;
+                    }
+                    field = button;
+                }
+                else if (type == "/Btn")
+                {
+                    field = new PDFFormCheckBox { Checked = dict.Elements.GetName("/V") != "/Off" && dict.Elements.ContainsKey("/V"), Symbol = symbol };
+                }
+                else continue;
+                Common(field, dict, widget, rect);
+                field.BackgroundColor = back;
+                field.BorderColor = border;
+                field.BorderWidth = borderWidth;
+                if (field.OptionList.Count > 0) field.SelectedItemIndex = field.OptionList.IndexOf(field.FieldValue);
+                list.Add(field);
+            }
+            return list.Count == 0 ? null : list;
+        }
+
+        static void Common(PDFFormField field, PdfDictionary dict, PdfDictionary widget, RectangleF rect)
+        {
+            field.FieldName = dict.Elements.GetString("/T");
+            field.ToolTip = dict.Elements.ContainsKey("/TU") ? dict.Elements.GetString("/TU") : null;
+            PdfItem value = dict.Elements["/V"];
+            field.FieldValue = value is PdfString ? ((PdfString)value).Value : value is PdfName ? ((PdfName)value).Value.TrimStart('/') : "";
+            field.DefaultValue = dict.Elements.GetString("/DV");
+            field.Rectangle = rect;
+            field.ReadRectangle = rect;
+            int f = widget.Elements.GetInteger("/F");
+            field.Visible = (f & HiddenFlag) == 0;
+            field.Printable = (f & PrintFlag) != 0;
+            string da = widget.Elements.GetString("/DA");
+            if (da.Length == 0) da = dict.Elements.GetString("/DA");
+            string[] parts = da.Split(' ');
+            int tf = System.Array.IndexOf(parts, "Tf");
+            double size;
+            if (tf > 0 && double.TryParse(parts[tf - 1], NumberStyles.Float, CultureInfo.InvariantCulture, out size) && size > 0)
+                field.Font = new PDFFont(StdType1Font.Helvetica, (float)size);
+        }
+
+        // Takes the page's fields (their widgets, and the fields from the form) off it.
+        internal static void Remove(PdfDocument doc, PdfPage page)
+        {
+            PdfArray annots = page.Elements.GetArray("/Annots");
+            PdfDictionary acro = doc.Internals.Catalog.Elements.GetDictionary("/AcroForm");
+            PdfArray all = acro == null ? null : acro.Elements.GetArray("/Fields");
+            for (int i = annots == null ? -1 : annots.Elements.Count - 1; i >= 0; i--)
+            {
+                PdfDictionary widget = annots.Elements.GetDictionary(i);
+                if (!IsWidget(widget)) continue;
+                annots.Elements.RemoveAt(i);
+                PdfDictionary field = FieldOf(widget);
+                for (int f = all == null ? -1 : all.Elements.Count - 1; f >= 0; f--)
+                    if (all.Elements.GetDictionary(f) == field) all.Elements.RemoveAt(f);
+            }
+        }
+
+        #endregion
     }
 }

@@ -21,6 +21,9 @@ namespace Gnostice.PDFOne
 
         // Set where the rectangle is already in points, as a table places it.
         internal bool PlacedInPoints;
+        // The rectangle as it was read from a file, in points; while it is unchanged the field is
+        // written back in points whatever the document's unit.
+        internal RectangleF? ReadRectangle;
 
         public string ToolTip { get; set; }
         public ArrayList OptionList { get; set; }
@@ -111,6 +114,8 @@ namespace Gnostice.PDFOne
             FontColor = Color.Black;
             FieldName = "";
         }
+
+        internal RectangleF? ReadRectangle;
 
         public Color BackgroundColor { get; set; }
         public Color BorderColor { get; set; }

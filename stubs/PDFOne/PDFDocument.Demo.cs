@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
 using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf.IO;
@@ -60,9 +61,11 @@ namespace Gnostice.PDFOne
             if (OpenAfterCreate) Open(outFile);
         }
 
+        // The page's form fields, rectangles in points from the page's top left; null where it has
+        // none.
         public ArrayList GetAllFormFields(int pageNo)
         {
-            throw new NotImplementedException();
+            return FormFields.Read(pdf, pdf.Pages[pageNo - 1]);
         }
 
         public PDFPage GetPage(int pageNo)
@@ -84,9 +87,19 @@ namespace Gnostice.PDFOne
                     pdf.InsertPage(insertAt++, from.Pages[page - 1]);
         }
 
+        // Replaces the page's fields with the list, written at Save: a field whose rectangle is as
+        // it was read stays in points, any other is in MeasurementUnit.
         public void SetAllFormFields(int pageNo, ArrayList formFields)
         {
-            throw new NotImplementedException();
+            PDFPage page = GetPage(pageNo);
+            FormFields.Remove(pdf, page.Target);
+            foreach (PDFFormField field in formFields)
+            {
+                PDFFormRadioButton radio = field as PDFFormRadioButton;
+                bool asRead = radio == null ? field.ReadRectangle == field.Rectangle
+                    : radio.RadioItems.Cast<PDFFormRadioItem>().All(item => item.ReadRectangle == item.Rectangle);
+                page.Fields.Add(new KeyValuePair<PDFFormField, PDFMeasurementUnit>(field, asRead ? PDFMeasurementUnit.Point : measurementUnit));
+            }
         }
 
     }

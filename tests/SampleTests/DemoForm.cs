@@ -49,6 +49,23 @@ namespace SampleTests
             Application.DoEvents();
         }
 
+        // Answers the next showing of the form's file dialog (openFileDialog1 or saveFileDialog1)
+        // with the file, as a user who types its name into the dialog and presses Open or Save.
+        internal void AnswerDialog(string dialog, string file)
+        {
+            FileDialog fileDialog = Get<FileDialog>(dialog);
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                Form shown = (Form)typeof(FileDialog).GetField("form", Private).GetValue(fileDialog);
+                if (shown == null || !shown.Visible) return;
+                timer.Stop();
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(fileDialog)).Text = file;
+                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Private).Invoke(fileDialog, new object[] { null, EventArgs.Empty });
+            };
+            timer.Start();
+        }
+
         internal string Output(string name)
         {
             return Path.Combine(Environment.CurrentDirectory, name);

@@ -1,0 +1,100 @@
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Gnostice.PDFOne;
+using UglyToad.PdfPig;
+using UglyToad.PdfPig.AcroForms;
+using Xunit;
+
+namespace SampleTests
+{
+    // The Manage Forms tab, through its handlers, on the AcroForms.pdf that Create Forms writes.
+    [Collection("Demo")]
+    public class DemoManageFormsTests
+    {
+        [Fact]
+        public void LoadEditAddDeleteSaveAndLoadAgain()
+        {
+            using (DemoForm demo = new DemoForm())
+            {
+                demo.Get<TextBox>("txtOutputFileFormCreate").Text = "FormsInput.pdf";
+                demo.Call("btnPDFForm_Click");
+                demo.Click("btnMF");
+                demo.AnswerDialog("openFileDialog1", demo.Output("FormsInput.pdf"));
+                demo.Call("btnLoadformField_Click");
+                TreeView tree = demo.Get<TreeView>("tvFormField");
+                Assert.Equal(11, tree.Nodes.Count);
+
+                // Edit the first text field's value and rectangle.
+                tree.SelectedNode = tree.Nodes[0];
+                Assert.Equal("Type Your Name Here", demo.Get<TextBox>("txtfrmFieldValue").Text);
+                demo.Get<TextBox>("txtfrmFieldValue").Text = "Ada";
+                demo.Get<TextBox>("txtFormX").Text = "160";
+                demo.Call("btnFrmApply_Click");
+
+                // Delete the e-mail field.
+                tree.SelectedNode = tree.Nodes[2];
+                demo.Call("btnFrmDelete_Click");
+
+                // Add a check box.
+                demo.Call("btnFormAddNew_Click");
+                demo.Get<ComboBox>("cmbFrmFldType").SelectedIndex = 4;
+                demo.Get<TextBox>("txtFormFieldName").Text = "agree";
+                demo.Get<TextBox>("txtFormX").Text = "100";
+                demo.Get<TextBox>("txtFormY").Text = "700";
+                demo.Get<TextBox>("txtFormWidth").Text = "15";
+                demo.Get<TextBox>("txtFormHeight").Text = "15";
+                demo.Get<ComboBox>("cmbFormMUnit").SelectedIndex = 1;
+                demo.Call("btnFrmApply_Click");
+
+                demo.Get<TextBox>("txtFormOutputFilename").Text = "FormsEdited.pdf";
+                demo.Get<CheckBox>("chkOpenACreate").Checked = false;
+                demo.Call("btnSaveEditForms_Click");
+            }
+            string saved = Path.Combine(Programs.OutputFolder("008_PDFOneDemo"), "FormsEdited.pdf");
+            using (PdfDocument pdf = PdfDocument.Open(saved))
+            {
+                AcroForm form;
+                Assert.True(pdf.TryGetForm(out form));
+                var names = form.Fields.Select(f => f.Information.PartialName).ToList();
+                Assert.DoesNotContain("Text3", names);
+                Assert.Contains("agree", names);
+                Assert.Equal(11, names.Count);
+            }
+            PDFDocument again = new PDFDocument("YOUR-LICENSE-KEY");
+            again.Load(saved);
+            ArrayList fields = again.GetAllFormFields(1);
+            PDFFormTextField name = fields.OfType<PDFFormTextField>().Single(f => f.FieldName == "Text1");
+            Assert.Equal("Ada", name.FieldValue);
+            Assert.Equal(160, name.Rectangle.X, 1);
+            Assert.Equal(130, name.Rectangle.Y, 1);
+            PDFFormCheckBox agree = fields.OfType<PDFFormCheckBox>().Single(f => f.FieldName == "agree");
+            Assert.Equal(700, agree.Rectangle.Y, 1);
+        }
+    
+        [Fact]
+        public void EachUnitEntryGivesItsUnit()
+        {
+            using (DemoForm demo = new DemoForm())
+            {
+                demo.Get<TextBox>("txtOutputFileFormCreate").Text = "FormsInput.pdf";
+                demo.Call("btnPDFForm_Click");
+                demo.Click("btnMF");
+                demo.AnswerDialog("openFileDialog1", demo.Output("FormsInput.pdf"));
+                demo.Call("btnLoadformField_Click");
+                TreeView tree = demo.Get<TreeView>("tvFormField");
+                ComboBox unit = demo.Get<ComboBox>("cmbFormMUnit");
+                PDFMeasurementUnit[] expected = { PDFMeasurementUnit.Inch, PDFMeasurementUnit.Point, PDFMeasurementUnit.Centimeter, PDFMeasurementUnit.Millimeter, PDFMeasurementUnit.Pica };
+                for (int i = 0; i < unit.Items.Count; i++)
+                {
+                    tree.SelectedNode = tree.Nodes[0];
+                    unit.SelectedIndex = i;
+                    demo.Get<TextBox>("txtFormX").Text = (2 + i).ToString();
+                    demo.Call("btnFrmApply_Click");
+                    Assert.Equal(expected[i], demo.Get<PDFDocument>("formDoc").MeasurementUnit);
+                }
+            }
+        }
+    }
+}
