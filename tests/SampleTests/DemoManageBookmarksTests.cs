@@ -1,0 +1,87 @@
+using System.Linq;
+using System.Windows.Forms;
+using UglyToad.PdfPig;
+using UglyToad.PdfPig.Outline;
+using Xunit;
+
+namespace SampleTests
+{
+    // The Manage Bookmarks tab, through its handlers, on the Bookmarks.pdf that Advanced
+    // Features writes.
+    [Collection("Demo")]
+    public class DemoManageBookmarksTests
+    {
+        [Fact]
+        public void LoadRenameInsertDeleteSaveAndLoadAgain()
+        {
+            string saved;
+            using (DemoForm demo = new DemoForm())
+            {
+                demo.Get<TextBox>("txtAdvancedFeatures").Text = "BookmarksInput.pdf";
+                demo.Call("btnBookmark_Click");
+                demo.Click("btnMB");
+                demo.AnswerDialog("openFileDialog1", demo.Output("BookmarksInput.pdf"));
+                demo.Call("btnLoadBookmark_Click");
+                TreeView tree = demo.Get<TreeView>("tvBookmarks");
+                Assert.Equal(new[] { "Hierarchy", "Actions" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+
+                // Rename "Actions".
+                tree.SelectedNode = tree.Nodes[1];
+                demo.Get<TextBox>("txtTitle").Text = "Links";
+                demo.Call("btnMBApply_Click");
+
+                // Insert a child with a URI action under it.
+                demo.Get<TextBox>("txtTitle").Text = "Web";
+                demo.Call("btnMBInsertChild_Click");
+                demo.Get<ComboBox>("cmbMBActionType").SelectedIndex = 3;
+                demo.Get<TextBox>("txtMBURI").Text = "www.example.org";
+                demo.Call("btnMBApply_Click");
+
+                // Delete the first child of "Hierarchy".
+                tree.SelectedNode = tree.Nodes[0].Nodes[0];
+                demo.Call("btnMBdeletNode_Click");
+
+                demo.Get<TextBox>("txtMngBookFilename").Text = "BookmarksEdited.pdf";
+                demo.Get<CheckBox>("chkMBOpenAfterCreate").Checked = false;
+                demo.Call("btnManageBMSave_Click");
+                saved = demo.Output("BookmarksEdited.pdf");
+            }
+            using (PdfDocument pdf = PdfDocument.Open(saved))
+            {
+                Bookmarks bookmarks;
+                Assert.True(pdf.TryGetBookmarks(out bookmarks));
+                Assert.Equal(new[] { "Hierarchy", "Links" }, bookmarks.Roots.Select(b => b.Title));
+                Assert.Equal(new[] { "2", "3", "4", "5" }, bookmarks.Roots[0].Children.Select(b => b.Title));
+                UriBookmarkNode web = (UriBookmarkNode)bookmarks.Roots[1].Children.Last();
+                Assert.Equal("Web", web.Title);
+                Assert.Equal("www.example.org", web.Uri);
+            }
+        }
+
+        [Fact]
+        public void StyleListShowsAndSetsBoldAndItalic()
+        {
+            using (DemoForm demo = new DemoForm())
+            {
+                demo.Get<TextBox>("txtAdvancedFeatures").Text = "BookmarksInput.pdf";
+                demo.Call("btnBookmark_Click");
+                demo.Click("btnMB");
+                demo.AnswerDialog("openFileDialog1", demo.Output("BookmarksInput.pdf"));
+                demo.Call("btnLoadBookmark_Click");
+                TreeView tree = demo.Get<TreeView>("tvBookmarks");
+                CheckedListBox style = demo.Get<CheckedListBox>("chkListStyle");
+                // "Actions" is bold, its first child italic.
+                tree.SelectedNode = tree.Nodes[1];
+                Assert.Equal(new[] { "Bold" }, style.CheckedItems.Cast<string>());
+                tree.SelectedNode = tree.Nodes[1].Nodes[0];
+                Assert.Equal(new[] { "Italic" }, style.CheckedItems.Cast<string>());
+                // Checking Italic alone on "Hierarchy" makes it italic.
+                tree.SelectedNode = tree.Nodes[0];
+                style.SetItemChecked(0, false);
+                style.SetItemChecked(1, true);
+                demo.Call("btnMBApply_Click");
+                Assert.Equal(Gnostice.PDFOne.PDFBookmarkStyle.Italic, ((Gnostice.PDFOne.PDFBookmark)tree.Nodes[0].Tag).Style);
+            }
+        }
+    }
+}
