@@ -11,14 +11,6 @@ namespace SampleTests
     [Collection("Demo")]
     public class DemoDrawingTests
     {
-        static PdfDocument Written(DemoForm demo, string box, string handler, string file)
-        {
-            demo.Get<TextBox>(box).Text = "";
-            File.Delete(demo.Output(file));
-            demo.Call(handler);
-            return PdfDocument.Open(demo.Output(file));
-        }
-
         static string Words(UglyToad.PdfPig.Content.Page page)
         {
             return string.Join(" ", page.GetWords().Select(w => w.Text));
@@ -28,7 +20,7 @@ namespace SampleTests
         public void TextSampleWritesAlignedAndRotatedBlocks()
         {
             using (DemoForm demo = new DemoForm())
-            using (PdfDocument pdf = Written(demo, "txtStandardDrawingFilename", "btnSDText_Click", "Text.pdf"))
+            using (PdfDocument pdf = demo.Written("txtStandardDrawingFilename", "btnSDText_Click", "Text.pdf"))
             {
                 Assert.Equal(1, pdf.NumberOfPages);
                 string text = Words(pdf.GetPage(1));
@@ -42,7 +34,7 @@ namespace SampleTests
         public void ShapesSampleDrawsEachShapeAndThePath()
         {
             using (DemoForm demo = new DemoForm())
-            using (PdfDocument pdf = Written(demo, "txtStandardDrawingFilename", "btnSDShapes_Click", "Shapes.pdf"))
+            using (PdfDocument pdf = demo.Written("txtStandardDrawingFilename", "btnSDShapes_Click", "Shapes.pdf"))
             {
                 Assert.Equal(2, pdf.NumberOfPages);
                 Assert.Contains("SHAPES DEMO", Words(pdf.GetPage(1)));
@@ -56,7 +48,7 @@ namespace SampleTests
         public void ImageSamplePlacesTheImageElevenTimes()
         {
             using (DemoForm demo = new DemoForm())
-            using (PdfDocument pdf = Written(demo, "txtStandardDrawingFilename", "btnSDImage_Click", "Image.pdf"))
+            using (PdfDocument pdf = demo.Written("txtStandardDrawingFilename", "btnSDImage_Click", "Image.pdf"))
             {
                 Assert.Contains("IMAGE DEMO", Words(pdf.GetPage(1)));
                 Assert.Equal(12, pdf.GetPage(1).GetImages().Count());
@@ -68,7 +60,7 @@ namespace SampleTests
         public void TableSampleCarriesTheSecondTableOnToFurtherPages()
         {
             using (DemoForm demo = new DemoForm())
-            using (PdfDocument pdf = Written(demo, "txtAdvDrawFilename", "btnTable_Click", "Table.pdf"))
+            using (PdfDocument pdf = demo.Written("txtAdvDrawFilename", "btnTable_Click", "Table.pdf"))
             {
                 Assert.True(pdf.NumberOfPages > 2);
                 Assert.Contains("Gnostice Product Details", Words(pdf.GetPage(1)));
@@ -83,7 +75,7 @@ namespace SampleTests
         public void ParagraphSampleFlowsEachAlignment()
         {
             using (DemoForm demo = new DemoForm())
-            using (PdfDocument pdf = Written(demo, "txtAdvDrawFilename", "btnParagraph_Click", "Paragraph.pdf"))
+            using (PdfDocument pdf = demo.Written("txtAdvDrawFilename", "btnParagraph_Click", "Paragraph.pdf"))
             {
                 string text = string.Join(" ", pdf.GetPages().Select(Words));
                 Assert.Contains("CONTINUOUS JUSTIFIED TEXT", text);
@@ -95,7 +87,7 @@ namespace SampleTests
         public void UnicodeSampleWritesCyrillicAndGreek()
         {
             using (DemoForm demo = new DemoForm())
-            using (PdfDocument pdf = Written(demo, "txtAdvDrawFilename", "btnUnicode_Click", "Unicode.pdf"))
+            using (PdfDocument pdf = demo.Written("txtAdvDrawFilename", "btnUnicode_Click", "Unicode.pdf"))
             {
                 string text = Words(pdf.GetPage(1));
                 Assert.Contains("Добро", text);
@@ -107,7 +99,7 @@ namespace SampleTests
         public void WatermarkSampleMarksEveryPage()
         {
             using (DemoForm demo = new DemoForm())
-            using (PdfDocument pdf = Written(demo, "txtAdvDrawFilename", "btnWatermark_Click", "Watermark.pdf"))
+            using (PdfDocument pdf = demo.Written("txtAdvDrawFilename", "btnWatermark_Click", "Watermark.pdf"))
             {
                 Assert.Equal(4, pdf.NumberOfPages);
                 Assert.Contains("WaterMark Demo", Words(pdf.GetPage(1)));
@@ -123,7 +115,7 @@ namespace SampleTests
         public void HeaderFooterSampleWritesEveryPosition()
         {
             using (DemoForm demo = new DemoForm())
-            using (PdfDocument pdf = Written(demo, "txtAdvDrawFilename", "btnHeaderFooter_Click", "HeaderFooter.pdf"))
+            using (PdfDocument pdf = demo.Written("txtAdvDrawFilename", "btnHeaderFooter_Click", "HeaderFooter.pdf"))
             {
                 Assert.Equal(5, pdf.NumberOfPages);
                 string text = Words(pdf.GetPage(5));

@@ -16,19 +16,11 @@ namespace SampleTests
     [Collection("Demo")]
     public class DemoFeatureTests
     {
-        static PdfDocument Written(DemoForm demo, string box, string handler, string file)
-        {
-            demo.Get<TextBox>(box).Text = "";
-            File.Delete(demo.Output(file));
-            demo.Call(handler);
-            return PdfDocument.Open(demo.Output(file));
-        }
-
         [Fact]
         public void PdfFormWritesEveryFieldWithItsValue()
         {
             using (DemoForm demo = new DemoForm())
-            using (PdfDocument pdf = Written(demo, "txtOutputFileFormCreate", "btnPDFForm_Click", "AcroForms.pdf"))
+            using (PdfDocument pdf = demo.Written("txtOutputFileFormCreate", "btnPDFForm_Click", "AcroForms.pdf"))
             {
                 AcroForm form;
                 Assert.True(pdf.TryGetForm(out form));
@@ -50,7 +42,7 @@ namespace SampleTests
         public void AnnotationsWritesEachKindWithItsContents()
         {
             using (DemoForm demo = new DemoForm())
-            using (PdfDocument pdf = Written(demo, "txtAdvancedFeatures", "btnAnnots_Click", "Annotations.pdf"))
+            using (PdfDocument pdf = demo.Written("txtAdvancedFeatures", "btnAnnots_Click", "Annotations.pdf"))
             {
                 var page1 = pdf.GetPage(1).GetAnnotations().ToList();
                 var page2 = pdf.GetPage(2).GetAnnotations().ToList();
@@ -66,7 +58,7 @@ namespace SampleTests
         public void BookmarksWritesTheTreeAndEachActionKind()
         {
             using (DemoForm demo = new DemoForm())
-            using (PdfDocument pdf = Written(demo, "txtAdvancedFeatures", "btnBookmark_Click", "Bookmarks.pdf"))
+            using (PdfDocument pdf = demo.Written("txtAdvancedFeatures", "btnBookmark_Click", "Bookmarks.pdf"))
             {
                 Bookmarks bookmarks;
                 Assert.True(pdf.TryGetBookmarks(out bookmarks));
@@ -97,7 +89,7 @@ namespace SampleTests
         {
             using (DemoForm demo = new DemoForm())
             {
-                using (PdfDocument pdf = Written(demo, "txtAdvancedFeatures", "btnPageActions_Click", "PageActions.pdf"))
+                using (PdfDocument pdf = demo.Written("txtAdvancedFeatures", "btnPageActions_Click", "PageActions.pdf"))
                 {
                     Assert.True(pdf.GetPage(2).Dictionary.Data.ContainsKey("AA"));
                     Assert.False(pdf.GetPage(1).Dictionary.Data.ContainsKey("AA"));
@@ -106,7 +98,7 @@ namespace SampleTests
                 Assert.Contains("/AA<</O<</Type/Action/S/JavaScript/JS(app.alert\\('Javascript'\\))/Next<</S/GoToR/F(Test.pdf)", page);
                 Assert.Contains("/N/LastPage/Next<</S/URI/URI(www.pdfdemo.example)>>", page);
                 Assert.Contains("/C<</S/Launch/F(sample.bmp)", page);
-                using (PdfDocument pdf = Written(demo, "txtAdvancedFeatures", "btnDocActions_Click", "DocumentActions.pdf"))
+                using (PdfDocument pdf = demo.Written("txtAdvancedFeatures", "btnDocActions_Click", "DocumentActions.pdf"))
                 {
                     Assert.Contains("2 JavaScripts will be executed", pdf.GetPage(1).Text);
                 }
@@ -125,7 +117,7 @@ namespace SampleTests
         public void FontEmbeddingFollowsEachFontsEmbedType()
         {
             using (DemoForm demo = new DemoForm())
-            using (PdfDocument pdf = Written(demo, "txtAdvancedFeatures", "btnFontEmbed_Click", "FontEmbed.pdf"))
+            using (PdfDocument pdf = demo.Written("txtAdvancedFeatures", "btnFontEmbed_Click", "FontEmbed.pdf"))
             {
                 Assert.Contains("Arial - Not Embedded", pdf.GetPage(1).Text);
                 Assert.Contains("Добро", pdf.GetPage(1).Text);
@@ -141,7 +133,7 @@ namespace SampleTests
         public void ThumbnailsAreOnBothPages()
         {
             using (DemoForm demo = new DemoForm())
-            using (PdfDocument pdf = Written(demo, "txtAdvancedFeatures", "btnThumnail_Click", "Thumnail.pdf"))
+            using (PdfDocument pdf = demo.Written("txtAdvancedFeatures", "btnThumnail_Click", "Thumnail.pdf"))
             {
                 Assert.Equal(2, pdf.NumberOfPages);
                 Assert.True(pdf.GetPage(1).Dictionary.Data.ContainsKey("Thumb"));

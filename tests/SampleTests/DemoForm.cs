@@ -66,6 +66,27 @@ namespace SampleTests
             timer.Start();
         }
 
+        // Runs a handler that writes a PDF named in the text box, with the box left blank so that
+        // the handler's default name is used, and opens the file with PdfPig.
+        internal UglyToad.PdfPig.PdfDocument Written(string box, string handler, string file)
+        {
+            Get<TextBox>(box).Text = "";
+            File.Delete(Output(file));
+            Call(handler);
+            return UglyToad.PdfPig.PdfDocument.Open(Output(file));
+        }
+
+        // Writes an input PDF with one handler, selects a tab and loads the file there, as a user
+        // who picks it in the Open dialog.
+        internal void LoadInto(string box, string writer, string file, string tabButton, string loader)
+        {
+            Get<TextBox>(box).Text = file;
+            Call(writer);
+            Click(tabButton);
+            AnswerDialog("openFileDialog1", Output(file));
+            Call(loader);
+        }
+
         internal string Output(string name)
         {
             return Path.Combine(Environment.CurrentDirectory, name);

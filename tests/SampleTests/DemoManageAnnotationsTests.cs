@@ -17,11 +17,7 @@ namespace SampleTests
             string saved;
             using (DemoForm demo = new DemoForm())
             {
-                demo.Get<TextBox>("txtAdvancedFeatures").Text = "AnnotsInput.pdf";
-                demo.Call("btnAnnots_Click");
-                demo.Click("btnFS");
-                demo.AnswerDialog("openFileDialog1", demo.Output("AnnotsInput.pdf"));
-                demo.Call("btnLoadAnnots_Click");
+                demo.LoadInto("txtAdvancedFeatures", "btnAnnots_Click", "AnnotsInput.pdf", "btnFS", "btnLoadAnnots_Click");
                 TreeView tree = demo.Get<TreeView>("tvAnnotations");
                 ComboBox pages = demo.Get<ComboBox>("cmbAnnotPages");
                 Assert.Equal(8, tree.Nodes.Count);

@@ -17,11 +17,7 @@ namespace SampleTests
             string saved;
             using (DemoForm demo = new DemoForm())
             {
-                demo.Get<TextBox>("txtAdvancedFeatures").Text = "BookmarksInput.pdf";
-                demo.Call("btnBookmark_Click");
-                demo.Click("btnMB");
-                demo.AnswerDialog("openFileDialog1", demo.Output("BookmarksInput.pdf"));
-                demo.Call("btnLoadBookmark_Click");
+                demo.LoadInto("txtAdvancedFeatures", "btnBookmark_Click", "BookmarksInput.pdf", "btnMB", "btnLoadBookmark_Click");
                 TreeView tree = demo.Get<TreeView>("tvBookmarks");
                 Assert.Equal(new[] { "Hierarchy", "Actions" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
 
@@ -63,11 +59,7 @@ namespace SampleTests
         {
             using (DemoForm demo = new DemoForm())
             {
-                demo.Get<TextBox>("txtAdvancedFeatures").Text = "BookmarksInput.pdf";
-                demo.Call("btnBookmark_Click");
-                demo.Click("btnMB");
-                demo.AnswerDialog("openFileDialog1", demo.Output("BookmarksInput.pdf"));
-                demo.Call("btnLoadBookmark_Click");
+                demo.LoadInto("txtAdvancedFeatures", "btnBookmark_Click", "BookmarksInput.pdf", "btnMB", "btnLoadBookmark_Click");
                 TreeView tree = demo.Get<TreeView>("tvBookmarks");
                 CheckedListBox style = demo.Get<CheckedListBox>("chkListStyle");
                 // "Actions" is bold, its first child italic.

@@ -18,11 +18,7 @@ namespace SampleTests
         {
             using (DemoForm demo = new DemoForm())
             {
-                demo.Get<TextBox>("txtOutputFileFormCreate").Text = "FormsInput.pdf";
-                demo.Call("btnPDFForm_Click");
-                demo.Click("btnMF");
-                demo.AnswerDialog("openFileDialog1", demo.Output("FormsInput.pdf"));
-                demo.Call("btnLoadformField_Click");
+                demo.LoadInto("txtOutputFileFormCreate", "btnPDFForm_Click", "FormsInput.pdf", "btnMF", "btnLoadformField_Click");
                 TreeView tree = demo.Get<TreeView>("tvFormField");
                 Assert.Equal(11, tree.Nodes.Count);
 
@@ -78,11 +74,7 @@ namespace SampleTests
         {
             using (DemoForm demo = new DemoForm())
             {
-                demo.Get<TextBox>("txtOutputFileFormCreate").Text = "FormsInput.pdf";
-                demo.Call("btnPDFForm_Click");
-                demo.Click("btnMF");
-                demo.AnswerDialog("openFileDialog1", demo.Output("FormsInput.pdf"));
-                demo.Call("btnLoadformField_Click");
+                demo.LoadInto("txtOutputFileFormCreate", "btnPDFForm_Click", "FormsInput.pdf", "btnMF", "btnLoadformField_Click");
                 TreeView tree = demo.Get<TreeView>("tvFormField");
                 ComboBox unit = demo.Get<ComboBox>("cmbFormMUnit");
                 PDFMeasurementUnit[] expected = { PDFMeasurementUnit.Inch, PDFMeasurementUnit.Point, PDFMeasurementUnit.Centimeter, PDFMeasurementUnit.Millimeter, PDFMeasurementUnit.Pica };
