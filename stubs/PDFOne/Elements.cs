@@ -67,7 +67,7 @@ namespace Gnostice.PDFOne
         readonly IPdfImage image;
 
         internal PDFPageImageElement(IPdfImage image, int pageNumber, double pageHeight)
-            : base(PDFPageElementType.PAGE_ELE_IMAGE, pageNumber, image.Bounds, pageHeight)
+            : base(PDFPageElementType.PAGE_ELE_IMAGE, pageNumber, image.BoundingBox, pageHeight)
         {
             this.image = image;
         }

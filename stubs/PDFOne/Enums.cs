@@ -1,9 +1,6 @@
-// Stand-in for the commercial PDF library that can't be had.
+// Stand-in for the commercial PDF library that can't be had: the enumerations that the demo
+// uses, each member under every name that the callers spell it with.
 using System;
-using System.Collections;
-using System.Drawing;
-using System.Drawing.Printing;
-using System.Drawing.Drawing2D;
 
 namespace Gnostice.PDFOne
 {

@@ -58,7 +58,7 @@ namespace Gnostice.PDFOne
                 if (removeText)
                     RemoveLetters(page, read, Enumerable.Range(0, read.Letters.Count).Where(i =>
                     {
-                        var box = read.Letters[i].GlyphRectangle;
+                        var box = read.Letters[i].BoundingBox;
                         return rect.Contains((box.Left + box.Right) / 2, read.Height - (box.Bottom + box.Top) / 2);
                     }));
                 using (XGraphics gfx = XGraphics.FromPdfPage(page, XGraphicsPdfPageOptions.Append))

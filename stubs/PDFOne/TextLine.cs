@@ -61,7 +61,7 @@ namespace Gnostice.PDFOne
 
         internal PdfRectangle Bounds(int start, int count)
         {
-            List<PdfRectangle> boxes = LettersOf(start, count).Select(i => Letters[i].GlyphRectangle).ToList();
+            List<PdfRectangle> boxes = LettersOf(start, count).Select(i => Letters[i].BoundingBox).ToList();
             if (boxes.Count == 0) return new PdfRectangle();
             return new PdfRectangle(boxes.Min(b => b.Left), boxes.Min(b => b.Bottom), boxes.Max(b => b.Right), boxes.Max(b => b.Top));
         }

@@ -1,13 +1,9 @@
-// Stand-in for the commercial PDF library that can't be had.
-using System;
+// Stand-in for the commercial PDF library that can't be had: a document's pages copied between
+// files, and the form fields and annotations of its pages.
 using System.Collections;
-using System.Drawing;
-using System.Drawing.Printing;
-using System.Drawing.Drawing2D;
 using System.Collections.Generic;
-using System.Linq;
 using System.IO;
-using PdfSharp.Drawing;
+using System.Linq;
 using PdfSharp.Pdf.IO;
 using PdfDocument = PdfSharp.Pdf.PdfDocument;
 
