@@ -101,7 +101,7 @@ namespace Gnostice.PDFOne
 
         internal XRect U(RectangleF rect)
         {
-            return new XRect(U(rect.X), U(rect.Y), U(rect.Width), U(rect.Height));
+            return ToPoints(rect, MeasurementUnit);
         }
 
         internal static XRect ToPoints(RectangleF rect, PDFMeasurementUnit unit)
