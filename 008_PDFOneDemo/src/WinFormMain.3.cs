@@ -372,6 +372,7 @@ namespace PDFOneDemo
             tn.Text = txtTitle.Text;
             bm.Color = picColor.BackColor;
             tn.ForeColor = picColor.BackColor;
+            bm.Style = 0;
             if (chkListStyle.GetItemChecked(0))
             {
                 bm.Style = PDFBookmarkStyle.Bold;
@@ -489,7 +490,6 @@ namespace PDFOneDemo
                 tvBookmarks.Nodes.Add(tn);
             }
             tn.Tag = bm;
-            tvBookmarks.SelectedNode = tn;
             bm.Color = picColor.BackColor; 
             tn.ForeColor = picColor.BackColor;
             if (chkListStyle.GetItemChecked(0))
@@ -500,6 +500,7 @@ namespace PDFOneDemo
             {
                 bm.Style = bm.Style | PDFBookmarkStyle.Italic;
             }
+            tvBookmarks.SelectedNode = tn;
         }
 
         /// <summary>

@@ -424,11 +424,11 @@ namespace PDFOneDemo
         {
             if (lstMDFiles.SelectedIndex > 0)
             {
-                // The index is kept before the list changes, because inserting and removing items
-                // moves the selection.
+                // The index is kept before the list changes, because inserting an item may move
+                // the selection; the original then stands at temp + 1.
                 int temp = lstMDFiles.SelectedIndex;
                 lstMDFiles.Items.Insert(lstMDFiles.SelectedIndex - 1, lstMDFiles.SelectedItem);
-                lstMDFiles.Items.RemoveAt(lstMDFiles.SelectedIndex);
+                lstMDFiles.Items.RemoveAt(temp + 1);
                 lstMDFiles.SetSelected(temp - 1, true);
 
                 UpdateUpDownArrows();

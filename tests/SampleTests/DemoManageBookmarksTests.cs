@@ -1,5 +1,7 @@
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Gnostice.PDFOne;
 using UglyToad.PdfPig;
 using UglyToad.PdfPig.Outline;
 using Xunit;
@@ -67,12 +69,20 @@ namespace SampleTests
                 Assert.Equal(new[] { "Bold" }, style.CheckedItems.Cast<string>());
                 tree.SelectedNode = tree.Nodes[1].Nodes[0];
                 Assert.Equal(new[] { "Italic" }, style.CheckedItems.Cast<string>());
-                // Checking Italic alone on "Hierarchy" makes it italic.
-                tree.SelectedNode = tree.Nodes[0];
+                // Unticking Bold and ticking Italic on "Actions" makes it italic only.
+                tree.SelectedNode = tree.Nodes[1];
                 style.SetItemChecked(0, false);
                 style.SetItemChecked(1, true);
                 demo.Call("btnMBApply_Click");
-                Assert.Equal(Gnostice.PDFOne.PDFBookmarkStyle.Italic, ((Gnostice.PDFOne.PDFBookmark)tree.Nodes[0].Tag).Style);
+                Assert.Equal(PDFBookmarkStyle.Italic, ((PDFBookmark)tree.Nodes[1].Tag).Style);
+                // A child inserted with green and Bold shown is green and bold.
+                demo.Get<PictureBox>("picColor").BackColor = Color.Green;
+                style.SetItemChecked(0, true);
+                style.SetItemChecked(1, false);
+                demo.Call("btnMBInsertChild_Click");
+                PDFBookmark child = (PDFBookmark)tree.SelectedNode.Tag;
+                Assert.Equal(Color.Green.ToArgb(), child.Color.ToArgb());
+                Assert.Equal(PDFBookmarkStyle.Bold, child.Style);
             }
         }
     }

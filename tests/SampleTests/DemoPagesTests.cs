@@ -72,7 +72,11 @@ namespace SampleTests
             using (DemoForm demo = new DemoForm())
             {
                 ListBox files = demo.Get<ListBox>("lstMDFiles");
-                files.Items.AddRange(new object[] { Programs.Data("Two.pdf"), Programs.Data("Picture.png"), Programs.Data("Three.pdf") });
+                files.Items.AddRange(new object[] { Programs.Data("Two.pdf"), Programs.Data("Three.pdf"), Programs.Data("Picture.png") });
+                // The picture, last, is moved up one place.
+                files.SelectedIndex = 2;
+                demo.Call("btnMDup_Click");
+                Assert.Equal(new[] { "Two.pdf", "Picture.png", "Three.pdf" }, files.Items.Cast<string>().Select(Path.GetFileName));
                 demo.Get<TextBox>("txtMDoutputFilename").Text = "";
                 demo.Call("btnMDsave_Click");
                 using (PdfDocument pdf = PdfDocument.Open(demo.Output("MergedDocument.pdf")))
