@@ -207,7 +207,7 @@ namespace Gnostice.PDFOne
                         PDFLinkAnnot link = new PDFLinkAnnot(rect);
                         PDFBookmark reader = new PDFBookmark();
                         PdfArray dest = dict.Elements.GetArray("/Dest");
-                        if (dest != null) reader.AddActionGoto(PDFBookmark.PageOf(doc, dest));
+                        if (dest != null) reader.AddActionGoto(doc, dest);
                         for (PdfDictionary action = dict.Elements.GetDictionary("/A"); action != null && reader.Actions.Count < 100; action = action.Elements.GetDictionary("/Next"))
                             reader.ReadAction(doc, action);
                         link.Actions.AddRange(reader.Actions);

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using PdfSharp.Pdf;
 
 namespace Gnostice.PDFOne
@@ -19,6 +20,9 @@ namespace Gnostice.PDFOne
             // For a GoTo that shows part of a page: left, top, right and bottom in points from the
             // page's top left.
             public double[] Area;
+            // For a GoTo read from a file: its destination's view after the page (/Fit, /FitR and
+            // its four numbers …), as it was read.
+            public PdfItem[] View;
         }
 
         internal PDFBookmark Parent;
@@ -96,6 +100,13 @@ namespace Gnostice.PDFOne
         public void AddActionGoto(int pageNo)
         {
             Actions.Add(new Action { Kind = "GoTo", Page = pageNo });
+        }
+
+        // A GoTo to the page that a destination array names, in the view that it names.
+        internal void AddActionGoto(PdfDocument doc, PdfArray dest)
+        {
+            AddActionGoto(PageOf(doc, dest));
+            Actions[Actions.Count - 1].View = dest.Elements.Skip(1).ToArray();
         }
 
         public void AddActionLaunch(string fileName, bool newWindow)
@@ -184,13 +195,13 @@ namespace Gnostice.PDFOne
             {
                 case "GoTo":
                     PdfPage page = doc.Pages[Math.Max(0, Math.Min(action.Page, doc.PageCount) - 1)];
-                    PdfArray dest = action.Area == null ? PdfObjects.Array(doc, page, "/Fit")
+                    PdfArray dest = action.Area == null ? PdfObjects.Array(doc, new object[] { page }.Concat(action.View ?? new object[] { "/Fit" }).ToArray())
                         : PdfObjects.Array(doc, page, "/FitR", action.Area[0], page.Height.Point - action.Area[3], action.Area[2], page.Height.Point - action.Area[1]);
                     return PdfObjects.Dict(doc, "/S", "/GoTo", "/D", dest);
                 case "GoToR":
-                    return PdfObjects.Dict(doc, "/S", "/GoToR", "/F", action.Target, "/D", PdfObjects.Array(doc, Math.Max(0, action.Page - 1), "/Fit"), "/NewWindow", action.NewWindow);
+                    return PdfObjects.Dict(doc, "/S", "/GoToR", "/F", FileSpecification(action.Target), "/D", PdfObjects.Array(doc, Math.Max(0, action.Page - 1), "/Fit"), "/NewWindow", action.NewWindow);
                 case "Launch":
-                    return PdfObjects.Dict(doc, "/S", "/Launch", "/F", action.Target, "/NewWindow", action.NewWindow);
+                    return PdfObjects.Dict(doc, "/S", "/Launch", "/F", FileSpecification(action.Target), "/NewWindow", action.NewWindow);
                 case "URI":
                     return PdfObjects.Dict(doc, "/S", "/URI", "/URI", action.Target);
                 case "Named":
@@ -198,6 +209,12 @@ namespace Gnostice.PDFOne
                 default:
                     return PdfObjects.JavaScript(doc, action.Target);
             }
+        }
+
+        // A path as a PDF file specification writes it, with "/" between folders.
+        static string FileSpecification(string path)
+        {
+            return path == null ? null : path.Replace('\\', '/');
         }
 
         // Reads the document's outline into this (root) bookmark.
@@ -211,13 +228,13 @@ namespace Gnostice.PDFOne
         {
             for (int guard = 0; item != null && guard < 10000 && depth < 64; guard++, item = item.Elements.GetDictionary("/Next"))
             {
-                PDFBookmark child = Add(item.Elements.GetString("/Title"));
+                PDFBookmark child = Add(PdfObjects.ReadText(item, "/Title"));
                 child.Color = PdfObjects.ReadColour(item.Elements.GetArray("/C"), Color.Black);
                 int flags = item.Elements.GetInteger("/F");
                 child.Style = ((flags & 1) != 0 ? PDFBookmarkStyle.Italic : 0) | ((flags & 2) != 0 ? PDFBookmarkStyle.Bold : 0);
                 child.Expanded = item.Elements.GetInteger("/Count") > 0;
                 PdfArray dest = item.Elements.GetArray("/Dest");
-                if (dest != null) child.AddActionGoto(PageOf(doc, dest));
+                if (dest != null) child.AddActionGoto(doc, dest);
                 for (PdfDictionary action = item.Elements.GetDictionary("/A"); action != null && child.Actions.Count < 100; action = action.Elements.GetDictionary("/Next"))
                     child.ReadAction(doc, action);
                 child.ReadChildren(doc, item.Elements.GetDictionary("/First"), depth + 1);
@@ -232,11 +249,12 @@ namespace Gnostice.PDFOne
             PdfArray dest = action.Elements.GetArray("/D");
             switch (kind)
             {
-                case "GoTo": if (dest != null) AddActionGoto(PageOf(doc, dest)); break;
+                case "GoTo": if (dest != null) AddActionGoto(doc, dest); break;
                 case "GoToR": AddActionRemoteGoTo(file, dest == null ? 1 : dest.Elements.GetInteger(0) + 1, newWindow); break;
                 case "Launch": AddActionLaunch(file, newWindow); break;
                 case "URI": AddActionURI(action.Elements.GetString("/URI")); break;
                 case "JavaScript": AddActionJavaScript(action.Elements.GetString("/JS")); break;
+                case "Named": Actions.Add(new Action { Kind = "Named", Target = action.Elements.GetName("/N").TrimStart('/') }); break;
             }
         }
 

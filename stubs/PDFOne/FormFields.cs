@@ -134,7 +134,7 @@ namespace Gnostice.PDFOne
                 }
             }
             dict.Elements["/Ff"] = new PdfInteger(flags);
-            if (value != null) dict.Elements["/V"] = new PdfString(value);
+            if (!string.IsNullOrEmpty(value)) dict.Elements["/V"] = new PdfString(value);
             if (!string.IsNullOrEmpty(field.DefaultValue) && !(field is PDFFormPushButton)) dict.Elements["/DV"] = new PdfString(field.DefaultValue);
             return dict;
         }

@@ -17,6 +17,7 @@ namespace Gnostice.PDFOne
             FieldName = "";
             FieldValue = "";
             DefaultValue = "";
+            SelectedItemIndex = -1;
         }
 
         // Set where the rectangle is already in points, as a table places it.

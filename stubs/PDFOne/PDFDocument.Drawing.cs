@@ -14,7 +14,14 @@ namespace Gnostice.PDFOne
 
         public SolidBrush Brush { get; set; }
         public PDFFont Font { get; set; }
-        public PDFPageMode PageMode { get; set; }
+        // Null until the code sets a page mode: none is written then.
+        PDFPageMode? pageMode;
+
+        public PDFPageMode PageMode
+        {
+            get { return pageMode ?? PDFPageMode.Bookmarks; }
+            set { pageMode = value; }
+        }
 
         public PDFDocInfo DocInfo
         {
@@ -166,8 +173,8 @@ namespace Gnostice.PDFOne
             if (docInfo.Creator != null) pdf.Info.Creator = docInfo.Creator;
             if (docInfo.Subject != null) pdf.Info.Subject = docInfo.Subject;
             if (docInfo.Title != null) pdf.Info.Title = docInfo.Title;
-            if (PageMode == PDFPageMode.UseThumbnails) pdf.PageMode = PdfPageMode.UseThumbs;
-            if (PageMode == PDFPageMode.Bookmarks) pdf.PageMode = PdfPageMode.UseOutlines;
+            if (pageMode == PDFPageMode.UseThumbnails) pdf.PageMode = PdfPageMode.UseThumbs;
+            if (pageMode == PDFPageMode.Bookmarks) pdf.PageMode = PdfPageMode.UseOutlines;
         }
 
         // PDFsharp tags every font it embeds as a subset (ABCDEF+Name), also one whose whole file

@@ -20,6 +20,8 @@ namespace Gnostice.PDFOne
         PdfDocument pdf;
         byte[] loadedBytes;
         PdfReaderDocument reader;
+        // The file saved last, while it waits to be opened when the document is closed.
+        string savedFile;
 
         public PDFDocument(string licenseKey)
         {
@@ -67,6 +69,7 @@ namespace Gnostice.PDFOne
             WritePages();
             pdf.Save(fileName);
             if (OpenAfterCreate) Open(fileName);
+            savedFile = OpenAfterCreate ? null : fileName;
         }
 
         // Opens the file with the system's handler for its type (xdg-open off Windows, where Mono's
@@ -86,8 +89,11 @@ namespace Gnostice.PDFOne
             }
         }
 
+        // Opens the file saved last where OpenAfterCreate was set after the save.
         public void Close()
         {
+            if (OpenAfterCreate && savedFile != null) Open(savedFile);
+            savedFile = null;
             if (reader != null) reader.Dispose();
             reader = null;
             loadedBytes = null;

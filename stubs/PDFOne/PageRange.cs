@@ -15,10 +15,10 @@ namespace Gnostice.PDFOne
             {
                 string item = part.Trim();
                 if (item.Length == 0 && range.Trim().Length > 0) continue;
+                if (item.Length == 0) item = "-";
                 int dash = item.IndexOf('-');
                 int from = dash < 0 ? int.Parse(item) : dash == 0 ? 1 : int.Parse(item.Substring(0, dash));
                 int to = dash < 0 ? from : dash == item.Length - 1 ? pageCount : int.Parse(item.Substring(dash + 1));
-                if (item.Length == 0) { from = 1; to = pageCount; }
                 for (int page = Math.Max(from, 1); page <= Math.Min(to, pageCount); page++)
                     pages.Add(page);
             }

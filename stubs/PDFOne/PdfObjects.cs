@@ -68,6 +68,18 @@ namespace Gnostice.PDFOne
             return Color.FromArgb(c(0), c(1), c(2));
         }
 
+        // A text string: UTF-16BE with its byte order mark, which PDFsharp decodes, or
+        // PDFDocEncoding, whose bytes PDFsharp reads as the characters of the same codes.
+        internal static string ReadText(PdfDictionary dict, string key)
+        {
+            PdfString text = dict.Elements[key] as PdfString;
+            string decoded;
+            if (text != null && text.Encoding != PdfStringEncoding.Unicode
+                && UglyToad.PdfPig.Core.PdfDocEncoding.TryConvertBytesToString(text.Value.Select(c => (byte)c).ToArray(), out decoded))
+                return decoded;
+            return dict.Elements.GetString(key);
+        }
+
         internal static string Literal(string text)
         {
             StringBuilder s = new StringBuilder("(");

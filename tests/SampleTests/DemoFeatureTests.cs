@@ -33,6 +33,9 @@ namespace SampleTests
                 Assert.Equal("female", ((AcroRadioButtonsField)fields["gender"]).Dictionary.Data["V"].ToString().TrimStart('/'));
                 Assert.Equal(new[] { "India", "Bangladesh", "Srilanka", "Russia", "Germany" }, ((AcroComboBoxField)fields["combo1"]).Options.Select(o => o.Name));
                 Assert.Equal(8, ((AcroListBoxField)fields["list1"]).Options.Count);
+                // Nothing is selected in the list box, and the code sets no page mode.
+                Assert.False(fields["list1"].Dictionary.Data.ContainsKey("V"));
+                Assert.False(pdf.Structure.Catalog.CatalogDictionary.Data.ContainsKey("PageMode"));
                 Assert.True(((AcroCheckboxField)fields["check"]).IsChecked);
                 Assert.IsType<AcroPushButtonField>(fields["button4"]);
             }

@@ -59,6 +59,7 @@ namespace SampleTests
                 var page2 = pdf.GetPage(2).GetAnnotations().ToList();
                 Assert.Equal("Edited note", page2.First(a => a.Type == UglyToad.PdfPig.Annotations.AnnotationType.Text).Content);
                 Assert.Equal(17, page2.Count);
+                Assert.Contains(page2, a => a.AnnotationDictionary.Data.ContainsKey("A") && a.AnnotationDictionary.Data["A"].ToString().Contains("NextPage"));
             }
         }
     }

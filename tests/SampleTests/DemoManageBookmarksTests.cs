@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Gnostice.PDFOne;
 using UglyToad.PdfPig;
 using UglyToad.PdfPig.Outline;
+using UglyToad.PdfPig.Outline.Destinations;
 using Xunit;
 
 namespace SampleTests
@@ -53,6 +54,33 @@ namespace SampleTests
                 UriBookmarkNode web = (UriBookmarkNode)bookmarks.Roots[1].Children.Last();
                 Assert.Equal("Web", web.Title);
                 Assert.Equal("www.example.org", web.Uri);
+            }
+        }
+
+        [Fact]
+        public void LoadAndSaveKeepsTitlesAndViews()
+        {
+            string saved;
+            using (DemoForm demo = new DemoForm())
+            {
+                demo.Click("btnMB");
+                demo.AnswerDialog("openFileDialog1", Programs.Data("Outline.pdf"));
+                demo.Call("btnLoadBookmark_Click");
+                // The title is in PDFDocEncoding, where 0x85 is an en dash.
+                Assert.Equal("Chapter Three \u2013 Caf\u00e9", demo.Get<TreeView>("tvBookmarks").Nodes[0].Text);
+                demo.Get<TextBox>("txtMngBookFilename").Text = "OutlineSaved.pdf";
+                demo.Get<CheckBox>("chkMBOpenAfterCreate").Checked = false;
+                demo.Call("btnManageBMSave_Click");
+                saved = demo.Output("OutlineSaved.pdf");
+            }
+            using (PdfDocument pdf = PdfDocument.Open(saved))
+            {
+                Bookmarks bookmarks;
+                Assert.True(pdf.TryGetBookmarks(out bookmarks));
+                Assert.Equal("Chapter Three \u2013 Caf\u00e9", bookmarks.Roots[0].Title);
+                ExplicitDestination zoomed = ((DocumentBookmarkNode)bookmarks.Roots[1]).Destination;
+                Assert.Equal(ExplicitDestinationType.FitRectangle, zoomed.Type);
+                Assert.Equal(new double?[] { 72, 500, 300, 700 }, new[] { zoomed.Coordinates.Left, zoomed.Coordinates.Bottom, zoomed.Coordinates.Right, zoomed.Coordinates.Top });
             }
         }
 

@@ -63,6 +63,14 @@ namespace SampleTests
                 demo.Get<TextBox>("txtIPoutputFileName").Text = "InsertPastEnd.pdf";
                 demo.Call("btnIPsave_Click");
                 Assert.Equal("Two page 2", PageTexts(demo.Output("InsertPastEnd.pdf")).Last());
+
+                // A blank page range is every page.
+                demo.Set("insertAppendDocDest", Loaded("Three.pdf"));
+                demo.Set("insertAppendDocSource", Loaded("Two.pdf"));
+                demo.Get<TextBox>("txtIPpageRange").Text = "";
+                demo.Get<TextBox>("txtIPoutputFileName").Text = "InsertBlankRange.pdf";
+                demo.Call("btnIPsave_Click");
+                Assert.Equal(new[] { "Two page 1", "Two page 2" }, PageTexts(demo.Output("InsertBlankRange.pdf")).Skip(3));
             }
         }
 
