@@ -309,7 +309,7 @@ namespace PDFOneDemo
             cmbFrmFldType.SelectedIndex = 4;
 
             chkChkBoxChkd.Checked = chkBox.Checked;
-            cmbChkBoxSymbol.SelectedItem = chkBox.Symbol;
+            cmbChkBoxSymbol.SelectedItem = chkBox.Symbol.ToString();
             HideAllFormPanels();
             CheckBox.Visible = true;
         }
@@ -366,8 +366,8 @@ namespace PDFOneDemo
             txtFrmBtnDownCaption.Text = pushBtn.DownCaption;
             cmbFrmFldType.SelectedIndex = 5;
             txtFrmBtnRollOverCaption.Text = pushBtn.RolloverCaption;
-            // The combo order is ImportFdf, JavaScript, None, Submit. SetPushButton maps the
-            // indexes back in the same order.
+            // The combo order is ImportFdf, JavaScript, Reset, Submit. SetPushButton maps the
+            // indexes back in the same order; None selects nothing, which SetPushButton keeps.
             switch (pushBtn.ActionType)
             {
                 case PDFFormFieldActionType.ImportFdf:
@@ -383,6 +383,11 @@ namespace PDFOneDemo
                         break;
                     }
                 case PDFFormFieldActionType.None:
+                    {
+                        cmbBtnActnType.SelectedIndex = -1;
+                        break;
+                    }
+                case PDFFormFieldActionType.Reset:
                     {
                         cmbBtnActnType.SelectedIndex = 2;
                         break;
@@ -430,13 +435,14 @@ namespace PDFOneDemo
                txtFormWidth.Text != txtBox.Rectangle.Width.ToString() ||
                txtFormHeight.Text != txtBox.Rectangle.Height.ToString())
             {
-                txtBox.Rectangle = new RectangleF(CheckNumber(txtFormX.Text), CheckNumber(txtFormY.Text), CheckNumber(txtFormWidth.Text), CheckNumber(txtFormHeight.Text));
-                // When the rectangle is rejected, the method returns before any later property is
-                // written.
-                if (CheckRectangle(txtBox.Rectangle) < 0)
+                RectangleF rectangle = new RectangleF(CheckNumber(txtFormX.Text), CheckNumber(txtFormY.Text), CheckNumber(txtFormWidth.Text), CheckNumber(txtFormHeight.Text));
+                // When the rectangle is rejected, it is not written and the method returns before any
+                // later property is written.
+                if (CheckRectangle(rectangle) < 0)
                 {
                     return -1;
                 }
+                txtBox.Rectangle = rectangle;
                 // The unit indexes are 0 inch, 1 point, 2 centimetre, 3 millimetre and 4 pica.
                 // This sets the unit for the whole document, not just for this field.
                 switch (cmbFormMUnit.SelectedIndex)
@@ -529,11 +535,12 @@ namespace PDFOneDemo
                txtFormWidth.Text != cmbBox.Rectangle.Width.ToString() ||
                txtFormHeight.Text != cmbBox.Rectangle.Height.ToString())
             {
-                cmbBox.Rectangle = new RectangleF(CheckNumber(txtFormX.Text), CheckNumber(txtFormY.Text), CheckNumber(txtFormWidth.Text), CheckNumber(txtFormHeight.Text));
-                if (CheckRectangle(cmbBox.Rectangle) < 0)
+                RectangleF rectangle = new RectangleF(CheckNumber(txtFormX.Text), CheckNumber(txtFormY.Text), CheckNumber(txtFormWidth.Text), CheckNumber(txtFormHeight.Text));
+                if (CheckRectangle(rectangle) < 0)
                 {
                     return -1;
                 }
+                cmbBox.Rectangle = rectangle;
                 switch (cmbFormMUnit.SelectedIndex)
                 {
                     case 0:
@@ -600,11 +607,12 @@ namespace PDFOneDemo
                txtFormWidth.Text != listBox.Rectangle.Width.ToString() ||
                txtFormHeight.Text != listBox.Rectangle.Height.ToString())
             {
-                listBox.Rectangle = new RectangleF(CheckNumber(txtFormX.Text), CheckNumber(txtFormY.Text), CheckNumber(txtFormWidth.Text), CheckNumber(txtFormHeight.Text));
-                if (CheckRectangle(listBox.Rectangle) < 0)
+                RectangleF rectangle = new RectangleF(CheckNumber(txtFormX.Text), CheckNumber(txtFormY.Text), CheckNumber(txtFormWidth.Text), CheckNumber(txtFormHeight.Text));
+                if (CheckRectangle(rectangle) < 0)
                 {
                     return -1;
                 }
+                listBox.Rectangle = rectangle;
                 switch (cmbFormMUnit.SelectedIndex)
                 {
                     case 0:
@@ -669,11 +677,12 @@ namespace PDFOneDemo
                 txtFormWidth.Text != chkBox.Rectangle.Width.ToString() ||
                 txtFormHeight.Text != chkBox.Rectangle.Height.ToString())
             {
-                chkBox.Rectangle = new RectangleF(CheckNumber(txtFormX.Text), CheckNumber(txtFormY.Text), CheckNumber(txtFormWidth.Text), CheckNumber(txtFormHeight.Text));
-                if (CheckRectangle(chkBox.Rectangle) < 0)
+                RectangleF rectangle = new RectangleF(CheckNumber(txtFormX.Text), CheckNumber(txtFormY.Text), CheckNumber(txtFormWidth.Text), CheckNumber(txtFormHeight.Text));
+                if (CheckRectangle(rectangle) < 0)
                 {
                     return -1;
                 }
+                chkBox.Rectangle = rectangle;
                 switch (cmbFormMUnit.SelectedIndex)
                 {
                     case 0:
@@ -749,11 +758,12 @@ namespace PDFOneDemo
                txtFormWidth.Text != pushBtn.Rectangle.Width.ToString() ||
                txtFormHeight.Text != pushBtn.Rectangle.Height.ToString())
             {
-                pushBtn.Rectangle = new RectangleF(CheckNumber(txtFormX.Text), CheckNumber(txtFormY.Text), CheckNumber(txtFormWidth.Text), CheckNumber(txtFormHeight.Text));
-                if (CheckRectangle(pushBtn.Rectangle) < 0)
+                RectangleF rectangle = new RectangleF(CheckNumber(txtFormX.Text), CheckNumber(txtFormY.Text), CheckNumber(txtFormWidth.Text), CheckNumber(txtFormHeight.Text));
+                if (CheckRectangle(rectangle) < 0)
                 {
                     return -1;
                 }
+                pushBtn.Rectangle = rectangle;
                 switch (cmbFormMUnit.SelectedIndex)
                 {
                     case 0:
@@ -805,8 +815,8 @@ namespace PDFOneDemo
                     }
                 case 2:
                     {
-                        // The None action has no target, so the action text box is ignored.
-                        pushBtn.ActionType =PDFFormFieldActionType.None;
+                        // The Reset action has no target, so the action text box is ignored.
+                        pushBtn.ActionType =PDFFormFieldActionType.Reset;
                         break;
                     }
                 case 3:

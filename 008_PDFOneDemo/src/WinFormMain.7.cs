@@ -807,7 +807,8 @@ namespace PDFOneDemo
 		private void BtnDelOptionValues_Click(object sender, System.EventArgs e)
 		{
 			int index = cmboptionList.SelectedIndex;
-			PDFFormField field = (PDFFormField)tvFormField.SelectedNode.Tag;
+			// A new field's options are only on screen until Apply builds the field from them.
+			PDFFormField field = addNewFormField ? null : (PDFFormField)tvFormField.SelectedNode.Tag;
 			if(field is PDFFormComboBox)
 			{
 				((PDFFormComboBox)field).OptionList.RemoveAt(index);
@@ -867,7 +868,7 @@ namespace PDFOneDemo
 		/// </summary>
 		private void cmbRadItms_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if(cmbRadItms.Items.Count > 0)
+			if(cmbRadItms.SelectedIndex >= 0)
 			{
 				PDFFormField field = (PDFFormField)tvFormField.SelectedNode.Tag;
 				if(field is PDFFormRadioButton)
@@ -957,7 +958,7 @@ namespace PDFOneDemo
 			
 			if(txtaddtoList.Text != "")
 			{
-				PDFFormField field  = (PDFFormField)tvFormField.SelectedNode.Tag;
+				PDFFormField field  = addNewFormField ? null : (PDFFormField)tvFormField.SelectedNode.Tag;
 				if(field is PDFFormComboBox)
 				{
 					((PDFFormComboBox)field).AddItem(txtaddtoList.Text);

@@ -151,11 +151,12 @@ namespace PDFOneDemo
         private void btnApplyRadEdits_Click(object sender, System.EventArgs e)
         {
             PDFFormField formField = null;
-            // SelectedItemIndex and the tooltip are set only when the radio button is first
-            // created. Editing an existing field leaves them as they are.
+            // The name, SelectedItemIndex and the tooltip are set only when the radio button is
+            // first created. Editing an existing field leaves them as they are.
             if (addNewFormField)
             {
                 formField = new PDFFormRadioButton();
+                formField.FieldName = txtFormFieldName.Text;
                 ((PDFFormRadioButton)formField).SelectedItemIndex = cmbRadSelItmIndx.SelectedIndex;
                 formField.ToolTip = txtFormTooltip.Text;
             }

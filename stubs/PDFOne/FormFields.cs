@@ -106,8 +106,7 @@ namespace Gnostice.PDFOne
                 foreach (object option in field.OptionList)
                     options.Elements.Add(new PdfString(option.ToString()));
                 dict.Elements["/Opt"] = options;
-                if (string.IsNullOrEmpty(value) && field.SelectedItemIndex >= 0 && field.SelectedItemIndex < field.OptionList.Count)
-                    value = field.OptionList[field.SelectedItemIndex].ToString();
+                value = ChoiceValue(field);
             }
             else
             {
@@ -137,6 +136,14 @@ namespace Gnostice.PDFOne
             if (!string.IsNullOrEmpty(value)) dict.Elements["/V"] = new PdfString(value);
             if (!string.IsNullOrEmpty(field.DefaultValue) && !(field is PDFFormPushButton)) dict.Elements["/DV"] = new PdfString(field.DefaultValue);
             return dict;
+        }
+
+        // A choice field's value: its selected option, or the value it was given where none is
+        // selected.
+        static string ChoiceValue(PDFFormField field)
+        {
+            int index = field.SelectedItemIndex;
+            return index >= 0 && index < field.OptionList.Count ? field.OptionList[index].ToString() : field.FieldValue;
         }
 
         static PdfDictionary ButtonAction(PdfDocument doc, PDFFormPushButton button)
@@ -185,7 +192,7 @@ namespace Gnostice.PDFOne
             else if (appearances && !(field is PDFFormRadioButton))
             {
                 double w = rect.Width * u, h = rect.Height * u;
-                string text = button != null ? button.NormalCaption : field is PDFFormTextField && ((PDFFormTextField)field).Password ? new string('*', (field.FieldValue ?? "").Length) : field.FieldValue;
+                string text = button != null ? button.NormalCaption : field is PDFFormTextField && ((PDFFormTextField)field).Password ? new string('*', (field.FieldValue ?? "").Length) : ChoiceValue(field);
                 string content = Box(w, h, back, border, borderWidth);
                 if (field is PDFFormListBox)
                 {

@@ -68,7 +68,62 @@ namespace SampleTests
             PDFFormCheckBox agree = fields.OfType<PDFFormCheckBox>().Single(f => f.FieldName == "agree");
             Assert.Equal(700, agree.Rectangle.Y, 1);
         }
-    
+
+        [Fact]
+        public void EachKindOfFieldKeepsItsEdits()
+        {
+            using (DemoForm demo = new DemoForm())
+            {
+                demo.LoadInto("txtOutputFileFormCreate", "btnPDFForm_Click", "FormsInput.pdf", "btnMF", "btnLoadformField_Click");
+                TreeView tree = demo.Get<TreeView>("tvFormField");
+
+                // The check box, unticked.
+                tree.SelectedNode = tree.Nodes[6];
+                demo.Get<CheckBox>("chkChkBoxChkd").Checked = false;
+                demo.Call("btnFrmApply_Click");
+
+                // The first item of the radio group deleted.
+                tree.SelectedNode = tree.Nodes[3];
+                demo.Call("del_radItem_Click");
+
+                // The second option of combo1, which was loaded with a value, selected.
+                tree.SelectedNode = tree.Nodes[4];
+                demo.Get<ComboBox>("cmbSelItemIndex").SelectedIndex = 1;
+                demo.Call("btnFrmApply_Click");
+
+                // The Reset button's caption edited, after the Import FDF button was shown.
+                tree.SelectedNode = tree.Nodes[10];
+                tree.SelectedNode = tree.Nodes[8];
+                demo.Get<TextBox>("txtFrmBtnNormCaption").Text = "Clear";
+                demo.Call("btnFrmApply_Click");
+
+                // A new combo box added while combo1 is selected.
+                tree.SelectedNode = tree.Nodes[4];
+                demo.Call("btnFormAddNew_Click");
+                demo.Get<ComboBox>("cmbFrmFldType").SelectedIndex = 1;
+                demo.Get<TextBox>("txtFormFieldName").Text = "colour";
+                demo.Get<TextBox>("txtaddtoList").Text = "Blue";
+                demo.Call("BtnAddOptionValues_Click");
+                demo.Get<ComboBox>("cmbSelItemIndex").SelectedIndex = 0;
+                foreach (string box in new[] { "txtFormX", "txtFormY", "txtFormWidth", "txtFormHeight" })
+                    demo.Get<TextBox>(box).Text = "50";
+                demo.Call("btnFrmApply_Click");
+
+                demo.Get<TextBox>("txtFormOutputFilename").Text = "FormsKinds.pdf";
+                demo.Get<CheckBox>("chkOpenACreate").Checked = false;
+                demo.Call("btnSaveEditForms_Click");
+            }
+            PDFDocument again = new PDFDocument("YOUR-LICENSE-KEY");
+            again.Load(Path.Combine(Programs.OutputFolder("008_PDFOneDemo"), "FormsKinds.pdf"));
+            var fields = again.GetAllFormFields(1).Cast<PDFFormField>().ToDictionary(f => f.FieldName);
+            Assert.False(((PDFFormCheckBox)fields["check"]).Checked);
+            Assert.Single(((PDFFormRadioButton)fields["gender"]).RadioItems);
+            Assert.Equal(PDFFormFieldActionType.Reset, ((PDFFormPushButton)fields["button2"]).ActionType);
+            Assert.Equal("Bangladesh", fields["combo1"].FieldValue);
+            Assert.Equal(5, fields["combo1"].OptionList.Count);
+            Assert.Equal("Blue", fields["colour"].FieldValue);
+        }
+
         [Fact]
         public void EachUnitEntryGivesItsUnit()
         {
