@@ -22,6 +22,7 @@ namespace PDFOneDemo
             pnlInkAnnot.Visible = false;
             pnlFileAttmntAnnot.Visible = false;
             grpLinkAnnot.Visible = false;
+            grpSetMarkupPoints.Visible = false;
         }
 
         /// <summary>
@@ -96,17 +97,37 @@ namespace PDFOneDemo
             HideAllPanels();
             switch (cmbAnnotType.SelectedIndex)
             {
-                case 0: pnlTextAnnot.Visible = true; break;
-                case 1: pnlLineAnnot.Visible = true; break;
+                case 0:
+                    pnlTextAnnot.Visible = true;
+                    break;
+                case 1:
+                    pnlLineAnnot.Visible = true;
+                    break;
                 case 2:
-                case 3: pnlCircle_SquareAnnot.Visible = true; break;
+                case 3:
+                    pnlCircle_SquareAnnot.Visible = true;
+                    break;
                 case 4:
-                case 5: pnlPolygon_polylineAnnot.Visible = true; pnlCircle_SquareAnnot.Visible = cmbAnnotType.SelectedIndex == 4; break;
-                case 6: pnlMarkupAnnot.Visible = true; break;
-                case 7: pnlInkAnnot.Visible = true; pnlPolygon_polylineAnnot.Visible = true; break;
-                case 8: grpLinkAnnot.Visible = true; break;
-                case 10: pnlCaretAnnot.Visible = true; break;
-                case 11: pnlFileAttmntAnnot.Visible = true; break;
+                case 5:
+                    pnlPolygon_polylineAnnot.Visible = true;
+                    pnlCircle_SquareAnnot.Visible = cmbAnnotType.SelectedIndex == 4;
+                    break;
+                case 6:
+                    pnlMarkupAnnot.Visible = true;
+                    break;
+                case 7:
+                    pnlInkAnnot.Visible = true;
+                    pnlPolygon_polylineAnnot.Visible = true;
+                    break;
+                case 8:
+                    grpLinkAnnot.Visible = true;
+                    break;
+                case 10:
+                    pnlCaretAnnot.Visible = true;
+                    break;
+                case 11:
+                    pnlFileAttmntAnnot.Visible = true;
+                    break;
             }
             polyVertices = new ArrayList();
             cmbVertices.Items.Clear();
@@ -121,6 +142,12 @@ namespace PDFOneDemo
             txtAnnotContent.Text = "";
             txtAnnotSubj.Text = "";
             txtAnnotTitle.Text = "";
+            txtAnnotX.Text = "";
+            txtAnnotY.Text = "";
+            txtAnnotWidth.Text = "";
+            txtAnnotHeight.Text = "";
+            txtAnnotWidth.Enabled = true;
+            txtAnnotHeight.Enabled = true;
             for (int i = 0; i < chklstFlags.Items.Count; i++)
                 chklstFlags.SetItemChecked(i, false);
             cmbAnnotType.SelectedIndex = -1;
@@ -141,28 +168,53 @@ namespace PDFOneDemo
 
         /// <summary>
         /// Builds a new annotation of the chosen type when addNewAnnot is set, otherwise edits the
-        /// one under the selected node, from the editor's controls.
+        /// one under the selected node, from the editor's controls. The positions are typed in the
+        /// unit chosen in cmbMUnit and kept in the document's unit; for a line the four boxes hold
+        /// X1, Y1, X2 and Y2.
         /// </summary>
         private void btnApply_Click_1(object sender, System.EventArgs e)
         {
-            RectangleF rect = new RectangleF(CheckFloat(txtAnnotX.Text), CheckFloat(txtAnnotY.Text),
-                CheckFloat(txtAnnotWidth.Text), CheckFloat(txtAnnotHeight.Text));
+            float scale = InchesPer(GetMeasurementUnit(cmbMUnit.Text)) / InchesPer(annotDoc.MeasurementUnit);
+            RectangleF rect = new RectangleF(CheckFloat(txtAnnotX.Text) * scale, CheckFloat(txtAnnotY.Text) * scale,
+                CheckFloat(txtAnnotWidth.Text) * scale, CheckFloat(txtAnnotHeight.Text) * scale);
             PDFAnnot annot;
             if (addNewAnnot)
             {
                 switch (cmbAnnotType.SelectedIndex)
                 {
-                    case 0: annot = new PDFTextAnnot(rect.X, rect.Y); break;
-                    case 1: annot = new PDFLineAnnot(rect.Left, rect.Top, rect.Right, rect.Bottom); break;
-                    case 2: annot = new PDFCircleAnnot(rect); break;
-                    case 3: annot = new PDFSquareAnnot(rect); break;
-                    case 4: annot = new PDFPolygonAnnot(Vertices()); break;
-                    case 5: annot = new PDFPolylineAnnot(Vertices()); break;
-                    case 6: annot = new PDFMarkupAnnot(); break;
-                    case 7: annot = new PDFInkAnnot(Vertices()); break;
-                    case 8: annot = new PDFLinkAnnot(rect); break;
-                    case 9: annot = new PDFFreeTextAnnot(); break;
-                    case 10: annot = new PDFCaretAnnot(rect); break;
+                    case 0:
+                        annot = new PDFTextAnnot(rect.X, rect.Y);
+                        break;
+                    case 1:
+                        annot = new PDFLineAnnot(rect.X, rect.Y, rect.Width, rect.Height);
+                        break;
+                    case 2:
+                        annot = new PDFCircleAnnot(rect);
+                        break;
+                    case 3:
+                        annot = new PDFSquareAnnot(rect);
+                        break;
+                    case 4:
+                        annot = new PDFPolygonAnnot(Vertices(scale));
+                        break;
+                    case 5:
+                        annot = new PDFPolylineAnnot(Vertices(scale));
+                        break;
+                    case 6:
+                        annot = new PDFMarkupAnnot();
+                        break;
+                    case 7:
+                        annot = new PDFInkAnnot(Vertices(scale));
+                        break;
+                    case 8:
+                        annot = new PDFLinkAnnot(rect);
+                        break;
+                    case 9:
+                        annot = new PDFFreeTextAnnot();
+                        break;
+                    case 10:
+                        annot = new PDFCaretAnnot(rect);
+                        break;
                     case 11:
                         if (fileAttachmentFilePath == null)
                         {
@@ -171,7 +223,8 @@ namespace PDFOneDemo
                         }
                         annot = new PDFFileAttachmentAnnot(rect.X, rect.Y, fileAttachmentFilePath);
                         break;
-                    default: return;
+                    default:
+                        return;
                 }
                 annotsList[cmbAnnotPages.SelectedIndex].Add(annot);
                 TreeNode node = new TreeNode(annot.GetType().Name);
@@ -211,6 +264,11 @@ namespace PDFOneDemo
             }
             else if (annot is PDFLineAnnot)
             {
+                PDFLineAnnot line = (PDFLineAnnot)annot;
+                line.X1 = rect.X;
+                line.Y1 = rect.Y;
+                line.X2 = rect.Width;
+                line.Y2 = rect.Height;
                 annot.StartingStyle = GetLineEndStyle(cmbLineAnnotStartStyle.SelectedIndex);
                 annot.EndingStyle = GetLineEndStyle(cmbLineAnnotEndStyle.SelectedIndex);
                 annot.LineStyle = GetLineStyle(cmbLineAnnotBorderStyle.SelectedIndex);
@@ -229,6 +287,33 @@ namespace PDFOneDemo
             {
                 ((PDFFileAttachmentAnnot)annot).Icon = GetPDFFileAttachmentIcon(cmbFileAttAnnotIcon.Text);
             }
+            else if (annot is PDFMarkupAnnot && cmbMarkupAnnotStyle.SelectedIndex >= 0)
+            {
+                ((PDFMarkupAnnot)annot).MarkupStyle = (PDFMarkupStyle)Enum.Parse(typeof(PDFMarkupStyle), cmbMarkupAnnotStyle.Text);
+            }
+            else if (annot is PDFLinkAnnot)
+            {
+                // The action shown replaces the link's action; with no type chosen it is kept.
+                PDFLinkAnnot link = (PDFLinkAnnot)annot;
+                switch (cmbLinkAnnotActType.SelectedIndex)
+                {
+                    case 0:
+                        link.AddActionJavaScript(txtLinkAnnotAction.Text);
+                        break;
+                    case 1:
+                        link.AddActionURI(txtLinkAnnotAction.Text);
+                        break;
+                    case 2:
+                        link.AddActionLaunch(txtLinkAnnotAction.Text, false);
+                        break;
+                    case 3:
+                        link.AddActionNamed((PDFActionName)Enum.Parse(typeof(PDFActionName), cmbNamedActn.Text));
+                        break;
+                    case 4:
+                        link.AddActionRemoteGoto(txtLinkAnnotAction.Text, 1, true);
+                        break;
+                }
+            }
             if (annot is PDFCircleAnnot || annot is PDFSquareAnnot || annot is PDFPolygonAnnot)
             {
                 annot.BorderStyle = GetBorderStyle(cmbAnnotBorderStyle.SelectedIndex);
@@ -236,15 +321,37 @@ namespace PDFOneDemo
                 annot.BorderWidth = CheckFloat(txtAnnotCircleWidth.Text);
             }
             if ((annot is PDFPolygonAnnot || annot is PDFPolylineAnnot || annot is PDFInkAnnot || annot is PDFMarkupAnnot)
-                && polyVertices != null && polyVertices.Count > 0)
+                && verticesChanged)
             {
-                annot.Vertices = Vertices();
+                annot.Vertices = Vertices(scale);
             }
         }
 
-        private PointF[] Vertices()
+        // The vertex editor's points, multiplied by scale.
+        private PointF[] Vertices(float scale)
         {
-            return polyVertices == null ? new PointF[0] : (PointF[])polyVertices.ToArray(typeof(PointF));
+            PointF[] points = polyVertices == null ? new PointF[0] : (PointF[])polyVertices.ToArray(typeof(PointF));
+            for (int i = 0; i < points.Length; i++)
+                points[i] = new PointF(points[i].X * scale, points[i].Y * scale);
+            return points;
+        }
+
+        // Inches in one of the unit.
+        private float InchesPer(PDFMeasurementUnit unit)
+        {
+            switch (unit)
+            {
+                case PDFMeasurementUnit.Point:
+                    return 1 / 72f;
+                case PDFMeasurementUnit.Centimeter:
+                    return 1 / 2.54f;
+                case PDFMeasurementUnit.Millimeter:
+                    return 1 / 25.4f;
+                case PDFMeasurementUnit.Pica:
+                    return 1 / 6f;
+                default:
+                    return 1;
+            }
         }
 
         private void FillCommonAnnotFields(PDFAnnot annot, int typeIndex)
@@ -255,7 +362,7 @@ namespace PDFOneDemo
             txtAnnotContent.Text = annot.Content;
             txtAnnotSubj.Text = annot.Subject;
             txtAnnotTitle.Text = annot.Title;
-            cmbMUnit.Text = PDFMeasurementUnit.Inch.ToString();
+            cmbMUnit.Text = "Inches";
             txtAnnotX.Text = annot.Rectangle.X.ToString();
             txtAnnotY.Text = annot.Rectangle.Y.ToString();
             txtAnnotWidth.Text = annot.Rectangle.Width.ToString();
@@ -268,6 +375,7 @@ namespace PDFOneDemo
         private void GetLinkAnnotation(PDFLinkAnnot linkAnnot)
         {
             FillCommonAnnotFields(linkAnnot, 8);
+            cmbLinkAnnotActType.SelectedIndex = -1;
             grpLinkAnnot.Visible = true;
         }
 

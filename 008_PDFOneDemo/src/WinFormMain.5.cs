@@ -536,7 +536,7 @@ namespace PDFOneDemo
                     return PDFMeasurementUnit.Centimeter;
                 case "Inches":
                     return PDFMeasurementUnit.Inch;
-                case "Milimeters":
+                case "Millimeters":
                     return PDFMeasurementUnit.Milimeter;
                 case "Points":
                     return PDFMeasurementUnit.Point;

@@ -55,7 +55,7 @@ namespace PDFOneDemo
             txtAnnotTitle.Text = txtAnnot.Title;
 
             // Measurement Unit
-            cmbMUnit.Text = PDFMeasurementUnit.Inch.ToString();
+            cmbMUnit.Text = "Inches";
 
             // The open or closed state maps onto the two radio buttons. Setting one checked
             // unchecks the other when both sit in the same container.
@@ -180,7 +180,7 @@ namespace PDFOneDemo
             txtAnnotTitle.Text = lineAnnot.Title;
 
             //Measurement Unit
-            cmbMUnit.Text = PDFMeasurementUnit.Inch.ToString();
+            cmbMUnit.Text = "Inches";
 
             //Label
             Label52.Text = "X1:";
@@ -288,7 +288,7 @@ namespace PDFOneDemo
             txtAnnotTitle.Text = circleAnnot.Title;
 
             //Measurement Unit
-            cmbMUnit.Text = PDFMeasurementUnit.Inch.ToString();
+            cmbMUnit.Text = "Inches";
 
             txtAnnotWidth.Enabled = true;
             txtAnnotHeight.Enabled = true;
@@ -383,7 +383,7 @@ namespace PDFOneDemo
             txtAnnotTitle.Text = squareAnnot.Title;
 
             //Measurement Unit
-            cmbMUnit.Text = PDFMeasurementUnit.Inch.ToString();
+            cmbMUnit.Text = "Inches";
 
             txtAnnotWidth.Enabled = true;
             txtAnnotHeight.Enabled = true;
@@ -476,7 +476,7 @@ namespace PDFOneDemo
             txtAnnotTitle.Text = polygonAnnot.Title;
 
             //Measurement Unit
-            cmbMUnit.Text = PDFMeasurementUnit.Inch.ToString();
+            cmbMUnit.Text = "Inches";
 
             // An annotation with no vertices makes vertices[0] below throw
             // IndexOutOfRangeException. Setting SelectedIndex to 0 on an empty combo also throws,
@@ -588,7 +588,7 @@ namespace PDFOneDemo
             txtAnnotTitle.Text = polylineAnnot.Title;
 
             //Measurement Unit
-            cmbMUnit.Text = PDFMeasurementUnit.Inch.ToString();
+            cmbMUnit.Text = "Inches";
 
             // At least one vertex is needed, because vertices[0] is read below.
             PointF[] vertices = polylineAnnot.Vertices;
@@ -698,7 +698,7 @@ namespace PDFOneDemo
             chkcaretIsPara.Checked = caretAnnot.IsParagraph;
 
             //Measurement Unit
-            cmbMUnit.Text = PDFMeasurementUnit.Inch.ToString();
+            cmbMUnit.Text = "Inches";
 
             // The caret rectangle's width and height are editable here, unlike the text note's
             // derived values.
@@ -793,7 +793,7 @@ namespace PDFOneDemo
             txtAnnotTitle.Text = markupAnnot.Title;
 
             //Measurement Unit
-            cmbMUnit.Text = PDFMeasurementUnit.Inch.ToString();
+            cmbMUnit.Text = "Inches";
 
             // An unlisted markup style gives -1, and assigning it below then leaves nothing
             // selected.
@@ -877,7 +877,7 @@ namespace PDFOneDemo
             txtAnnotTitle.Text = inkAnnot.Title;
 
             //Measurement Unit
-            cmbMUnit.Text = PDFMeasurementUnit.Inch.ToString();
+            cmbMUnit.Text = "Inches";
 
             // An ink annotation with no vertices makes vertices[0] below throw, so at least one
             // point is required.

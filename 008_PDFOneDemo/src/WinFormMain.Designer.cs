@@ -2083,11 +2083,11 @@ namespace PDFOneDemo
             this.cmbLineAnnotBorderStyle.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbLineAnnotBorderStyle.Items.AddRange(new object[] {
                                                                   "Solid",
-                                                                  "Dashed0",
-                                                                  "Dashed1",
-                                                                  "Dashed2",
-                                                                  "Dashed3",
-                                                                  "Dashed4"});
+                                                                  "Dashed",
+                                                                  "BeveledArrow",
+                                                                  "InsetArrow",
+                                                                  "OpenArrow",
+                                                                  "OpenDotArrow"});
             this.cmbLineAnnotBorderStyle.Location = new System.Drawing.Point(189, 30);
             this.cmbLineAnnotBorderStyle.Name = "cmbLineAnnotBorderStyle";
             this.cmbLineAnnotBorderStyle.Size = new System.Drawing.Size(85, 21);
@@ -2097,15 +2097,15 @@ namespace PDFOneDemo
             // 
             this.cmbLineAnnotEndStyle.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbLineAnnotEndStyle.Items.AddRange(new object[] {
-                                                               "Butt",
-                                                               "Circle",
                                                                "ClosedArrow",
+                                                               "Arrow",
+                                                               "Circle",
                                                                "Diamond",
                                                                "None",
-                                                               "OpenArrow",
-                                                               "ROpenArrow",
-                                                               "Slash",
-                                                               "Square"});
+                                                               "Square",
+                                                               "BreveOutside",
+                                                               "CloudArc",
+                                                               "InvertedOpenArrow"});
             this.cmbLineAnnotEndStyle.Location = new System.Drawing.Point(188, 4);
             this.cmbLineAnnotEndStyle.Name = "cmbLineAnnotEndStyle";
             this.cmbLineAnnotEndStyle.Size = new System.Drawing.Size(86, 21);
@@ -2123,15 +2123,15 @@ namespace PDFOneDemo
             // 
             this.cmbLineAnnotStartStyle.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbLineAnnotStartStyle.Items.AddRange(new object[] {
-                                                                 "Butt",
-                                                                 "Circle",
                                                                  "ClosedArrow",
+                                                                 "Arrow",
+                                                                 "Circle",
                                                                  "Diamond",
                                                                  "None",
-                                                                 "OpenArrow",
-                                                                 "ROpenArrow",
-                                                                 "Slash",
-                                                                 "Square"});
+                                                                 "Square",
+                                                                 "BreveOutside",
+                                                                 "CloudArc",
+                                                                 "InvertedOpenArrow"});
             this.cmbLineAnnotStartStyle.Location = new System.Drawing.Point(63, 4);
             this.cmbLineAnnotStartStyle.Name = "cmbLineAnnotStartStyle";
             this.cmbLineAnnotStartStyle.Size = new System.Drawing.Size(72, 21);
@@ -2307,11 +2307,11 @@ namespace PDFOneDemo
             this.cmbInkAnnotLineStyle.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbInkAnnotLineStyle.Items.AddRange(new object[] {
                                                                "Solid",
-                                                               "Dashed0",
-                                                               "Dashed1",
-                                                               "Dashed2",
-                                                               "Dashed3",
-                                                               "Dashed4"});
+                                                               "Dashed",
+                                                               "BeveledArrow",
+                                                               "InsetArrow",
+                                                               "OpenArrow",
+                                                               "OpenDotArrow"});
             this.cmbInkAnnotLineStyle.Location = new System.Drawing.Point(184, 5);
             this.cmbInkAnnotLineStyle.Name = "cmbInkAnnotLineStyle";
             this.cmbInkAnnotLineStyle.Size = new System.Drawing.Size(85, 21);
@@ -2402,9 +2402,9 @@ namespace PDFOneDemo
             // 
             this.cmbAnnotBorderEffect.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbAnnotBorderEffect.Items.AddRange(new object[] {
-                                                               "NoEffect",
-                                                               "Cloudy1",
-                                                               "Cloudy2"});
+                                                               "NoBorderEffects",
+                                                               "CloudyBorder",
+                                                               "SmoothBorder"});
             this.cmbAnnotBorderEffect.Location = new System.Drawing.Point(179, 3);
             this.cmbAnnotBorderEffect.Name = "cmbAnnotBorderEffect";
             this.cmbAnnotBorderEffect.Size = new System.Drawing.Size(86, 21);
@@ -2438,12 +2438,12 @@ namespace PDFOneDemo
             // 
             this.cmbAnnotBorderStyle.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbAnnotBorderStyle.Items.AddRange(new object[] {
+                                                              "Dashed",
+                                                              "Beveled",
+                                                              "Inset",
                                                               "Solid",
-                                                              "Dashed0",
-                                                              "Dashed1",
-                                                              "Dashed2",
-                                                              "Dashed3",
-                                                              "Dashed4"});
+                                                              "Underline",
+                                                              "Cloudy"});
             this.cmbAnnotBorderStyle.Location = new System.Drawing.Point(91, 30);
             this.cmbAnnotBorderStyle.Name = "cmbAnnotBorderStyle";
             this.cmbAnnotBorderStyle.Size = new System.Drawing.Size(174, 21);

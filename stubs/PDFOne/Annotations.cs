@@ -17,8 +17,8 @@ namespace Gnostice.PDFOne
         static readonly Dictionary<PDFLineEndsStyle, string> LineEnds = new Dictionary<PDFLineEndsStyle, string>
         {
             { PDFLineEndsStyle.None, "/None" }, { PDFLineEndsStyle.Circle, "/Circle" }, { PDFLineEndsStyle.Diamond, "/Diamond" },
-            { PDFLineEndsStyle.Square, "/Square" }, { PDFLineEndsStyle.ClosedArrow, "/ClosedArrow" }, { PDFLineEndsStyle.ROpenArrow, "/ROpenArrow" },
-            { PDFLineEndsStyle.Arrow, "/OpenArrow" }, { PDFLineEndsStyle.InvertedOpenArrow, "/ROpenArrow" },
+            { PDFLineEndsStyle.Square, "/Square" }, { PDFLineEndsStyle.ClosedArrow, "/ClosedArrow" }, { PDFLineEndsStyle.InvertedOpenArrow, "/ROpenArrow" },
+            { PDFLineEndsStyle.Arrow, "/OpenArrow" }, { PDFLineEndsStyle.ROpenArrow, "/ROpenArrow" },
             { PDFLineEndsStyle.BreveOutside, "/Butt" }, { PDFLineEndsStyle.CloudArc, "/Slash" }
         };
 
@@ -252,7 +252,8 @@ namespace Gnostice.PDFOne
                     bool dot = bs.Elements.GetArray("/D") != null && bs.Elements.GetArray("/D").Elements.Count > 0 && bs.Elements.GetArray("/D").Elements.GetReal(0) < 2;
                     annot.BorderStyle = s == "/D" ? (dot ? PDFAnnotBorderStyle.Dot : PDFAnnotBorderStyle.Dashed) : s == "/U" ? PDFAnnotBorderStyle.Underline
                         : s == "/B" ? PDFAnnotBorderStyle.Beveled : s == "/I" ? PDFAnnotBorderStyle.Inset : PDFAnnotBorderStyle.Solid;
-                    annot.LineStyle = s == "/D" ? (dot ? PDFAnnotLineStyle.Dot : PDFAnnotLineStyle.Dashed) : s == "/U" ? PDFAnnotLineStyle.Underline : PDFAnnotLineStyle.Solid;
+                    annot.LineStyle = s == "/D" ? (dot ? PDFAnnotLineStyle.Dot : PDFAnnotLineStyle.Dashed) : s == "/U" ? PDFAnnotLineStyle.Underline
+                        : s == "/B" ? PDFAnnotLineStyle.BeveledArrow : s == "/I" ? PDFAnnotLineStyle.InsetArrow : PDFAnnotLineStyle.Solid;
                 }
                 PdfDictionary be = dict.Elements.GetDictionary("/BE");
                 if (be != null && be.Elements.GetName("/S") == "/C") annot.BorderEffect = PDFAnnotBorderEffect.Cloudy;

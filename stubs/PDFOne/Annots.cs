@@ -144,6 +144,8 @@ namespace Gnostice.PDFOne
         internal override string Subtype { get { return "/Ink"; } }
     }
 
+    // A link has one action, read from a file with those that follow it: each AddAction call
+    // replaces it.
     public class PDFLinkAnnot : PDFAnnot
     {
         internal readonly List<PDFBookmark.Action> Actions = new List<PDFBookmark.Action>();
@@ -155,34 +157,40 @@ namespace Gnostice.PDFOne
 
         internal override string Subtype { get { return "/Link"; } }
 
+        void SetAction(PDFBookmark.Action action)
+        {
+            Actions.Clear();
+            Actions.Add(action);
+        }
+
         public void AddActionGoto(int pageNo)
         {
-            Actions.Add(new PDFBookmark.Action { Kind = "GoTo", Page = pageNo });
+            SetAction(new PDFBookmark.Action { Kind = "GoTo", Page = pageNo });
         }
 
         public void AddActionJavaScript(string javaScript)
         {
-            Actions.Add(new PDFBookmark.Action { Kind = "JavaScript", Target = javaScript });
+            SetAction(new PDFBookmark.Action { Kind = "JavaScript", Target = javaScript });
         }
 
         public void AddActionLaunch(string fileName, bool newWindow)
         {
-            Actions.Add(new PDFBookmark.Action { Kind = "Launch", Target = fileName, NewWindow = newWindow });
+            SetAction(new PDFBookmark.Action { Kind = "Launch", Target = fileName, NewWindow = newWindow });
         }
 
         public void AddActionNamed(PDFActionName name)
         {
-            Actions.Add(new PDFBookmark.Action { Kind = "Named", Target = name == PDFActionName.ToNextPage ? "NextPage" : name.ToString() });
+            SetAction(new PDFBookmark.Action { Kind = "Named", Target = name == PDFActionName.ToNextPage ? "NextPage" : name.ToString() });
         }
 
         public void AddActionRemoteGoto(string pdfFile, int pageNo, bool newWindow)
         {
-            Actions.Add(new PDFBookmark.Action { Kind = "GoToR", Target = pdfFile, Page = pageNo, NewWindow = newWindow });
+            SetAction(new PDFBookmark.Action { Kind = "GoToR", Target = pdfFile, Page = pageNo, NewWindow = newWindow });
         }
 
         public void AddActionURI(string uri)
         {
-            Actions.Add(new PDFBookmark.Action { Kind = "URI", Target = uri });
+            SetAction(new PDFBookmark.Action { Kind = "URI", Target = uri });
         }
     }
 

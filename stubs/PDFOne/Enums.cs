@@ -140,8 +140,8 @@ namespace Gnostice.PDFOne
     public enum PDFAnnotBorderEffect
     {
         NoBorderEffects,
-        Cloudy,
-        CloudyBorder = Cloudy,
+        CloudyBorder,
+        Cloudy = CloudyBorder,
         SmoothBorder
     }
 
@@ -166,7 +166,8 @@ namespace Gnostice.PDFOne
 
     public enum PDFMarkupStyle
     {
-        SquigglyUnderline,
+        Squiggly,
+        SquigglyUnderline = Squiggly,
         Underline,
         Highlight,
         StrikeOut
@@ -175,7 +176,11 @@ namespace Gnostice.PDFOne
     public enum PDFActionName
     {
         ToNextPage,
-        LastPage
+        NextPage = ToNextPage,
+        LastPage,
+        FirstPage,
+        PrevPage,
+        Print
     }
 
     public enum PDFActionType
