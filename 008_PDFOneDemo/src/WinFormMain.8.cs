@@ -187,8 +187,9 @@ namespace PDFOneDemo
             // The relabelling sticks after this annotation is shown. The other loaders shown never
             // set these labels back, so the labels keep saying X1/Y1/X2/Y2 for later annotation
             // types.
-            Label51.Text = "Y1:";
-            Label50.Text = "X2:";
+            // Label50 stands by txtAnnotY and Label51 by txtAnnotWidth.
+            Label50.Text = "Y1:";
+            Label51.Text = "X2:";
             Label49.Text = "Y2:";
 
             //Line co-ordinates
