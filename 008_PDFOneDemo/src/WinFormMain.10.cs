@@ -367,6 +367,8 @@ namespace PDFOneDemo
             txtAnnotY.Text = annot.Rectangle.Y.ToString();
             txtAnnotWidth.Text = annot.Rectangle.Width.ToString();
             txtAnnotHeight.Text = annot.Rectangle.Height.ToString();
+            txtAnnotWidth.Enabled = true;
+            txtAnnotHeight.Enabled = true;
             for (int i = 0; i < chklstFlags.Items.Count; i++)
                 chklstFlags.SetItemChecked(i, (annot.Flag & (PDFAnnotFlag)(1 << i)) != 0);
             HideAllPanels();

@@ -398,7 +398,7 @@ namespace PDFOneDemo
             switch (cmbMBActionType.SelectedIndex)
             {
                 case 0: // GoTo
-                    int pageno = int.Parse(cmbMBPageNo.Text);
+                    int pageno = cmbMBPageNo.SelectedIndex == -1 ? -1 : (int)cmbMBPageNo.SelectedItem;
                     if (pageno == -1)
                     {
                         pageno = 1;

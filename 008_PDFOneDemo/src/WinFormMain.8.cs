@@ -83,7 +83,7 @@ namespace PDFOneDemo
             // The height box holds the corner Y + 20 in the same way. For example, Y = 300 shows
             // 320.
             txtAnnotHeight.Text = (txtAnnot.Y + 20).ToString();
-            // The line, circle, square, caret and markup loaders enable this box again, so
+            // The loaders of the other annotation kinds enable this box again, so
             // switching away from a text note restores editing.
             txtAnnotHeight.Enabled = false;
 

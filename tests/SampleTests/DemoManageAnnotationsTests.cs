@@ -49,6 +49,12 @@ namespace SampleTests
                 demo.Get<TextBox>("txtAnnotContent").Text = "Edited note";
                 demo.Call("btnApply_Click_1");
 
+                // A link shown after the note has its size boxes enabled again; 2 inches wide.
+                tree.SelectedNode = tree.Nodes.Cast<TreeNode>().First(n => n.Text == "PDFLinkAnnot");
+                Assert.True(demo.Get<TextBox>("txtAnnotWidth").Enabled);
+                demo.Get<TextBox>("txtAnnotWidth").Text = "2";
+                demo.Call("btnApply_Click_1");
+
                 demo.Get<TextBox>("txtAnnotOutputFilename").Text = "AnnotsEdited.pdf";
                 demo.Get<CheckBox>("chkAnnotopenACreate").Checked = false;
                 demo.Call("btnAnnotSave_Click");
@@ -64,6 +70,7 @@ namespace SampleTests
                 var page2 = pdf.GetPage(2).GetAnnotations().ToList();
                 Assert.Equal("Edited note", page2.First(a => a.Type == UglyToad.PdfPig.Annotations.AnnotationType.Text).Content);
                 Assert.Equal(17, page2.Count);
+                Assert.Equal(144, page2.First(a => a.Type == UglyToad.PdfPig.Annotations.AnnotationType.Link).Rectangle.Width, 1);
                 Assert.Contains(page2, a => a.AnnotationDictionary.Data.ContainsKey("A") && a.AnnotationDictionary.Data["A"].ToString().Contains("NextPage"));
             }
         }

@@ -36,6 +36,11 @@ namespace SampleTests
                 demo.Get<TextBox>("txtMBURI").Text = "www.example.org";
                 demo.Call("btnMBApply_Click");
 
+                // "Hierarchy" set to Goto with no page chosen goes to page 1.
+                tree.SelectedNode = tree.Nodes[0];
+                demo.Get<ComboBox>("cmbMBActionType").SelectedIndex = 0;
+                demo.Call("btnMBApply_Click");
+
                 // Delete the first child of "Hierarchy".
                 tree.SelectedNode = tree.Nodes[0].Nodes[0];
                 demo.Call("btnMBdeletNode_Click");
@@ -50,6 +55,7 @@ namespace SampleTests
                 Bookmarks bookmarks;
                 Assert.True(pdf.TryGetBookmarks(out bookmarks));
                 Assert.Equal(new[] { "Hierarchy", "Links" }, bookmarks.Roots.Select(b => b.Title));
+                Assert.Equal(1, ((DocumentBookmarkNode)bookmarks.Roots[0]).PageNumber);
                 Assert.Equal(new[] { "2", "3", "4", "5" }, bookmarks.Roots[0].Children.Select(b => b.Title));
                 UriBookmarkNode web = (UriBookmarkNode)bookmarks.Roots[1].Children.Last();
                 Assert.Equal("Web", web.Title);
