@@ -65,6 +65,7 @@ namespace ImageExtraction
                         bmp.Save(outFile, ImageFormat.Png);
                         outFile.Close();
                     }
+                    bmp.Dispose();
                 }
             }
             else
