@@ -453,13 +453,15 @@ namespace PDFOneDemo
 
         /// <summary>
         /// With an empty tree the first bookmark is created at top level with a null parent.
-        /// Otherwise it becomes a child of the selected bookmark.
+        /// Otherwise it becomes a child of the selected bookmark, and with none selected nothing
+        /// is added.
         /// </summary>
         private void btnMBInsertChild_Click(object sender, System.EventArgs e)
         {
             PDFBookmark bm = null;
             TreeNode tn = null;
 
+            if(tvBookmarks.Nodes.Count != 0 && tvBookmarks.SelectedNode == null){return;}
             if(tvBookmarks.Nodes.Count != 0)
             {
                 bm = (PDFBookmark)tvBookmarks.SelectedNode.Tag;

@@ -213,6 +213,7 @@ namespace PDFOneDemo
             // only after a load succeeds, so a range can't be entered without a source.
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
+                if (pageExtractDoc != null) pageExtractDoc.Close();
                 pageExtractDoc = new PDFDocument(LicenseKey);
                 pageExtractDoc.Load(openFileDialog1.FileName);
                 txtEPFilename.Text = openFileDialog1.FileName;
@@ -286,6 +287,7 @@ namespace PDFOneDemo
         {
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
+                if (insertAppendDocSource != null) insertAppendDocSource.Close();
                 insertAppendDocSource = new PDFDocument(LicenseKey);
                 insertAppendDocSource.Load(openFileDialog1.FileName);
                 txtIPsource.Text = openFileDialog1.FileName;
@@ -333,8 +335,12 @@ namespace PDFOneDemo
                 {
                     if (txtIPinsetAfter.Text.Trim() != "")
                     {
-                        // int.Parse has no guard here, so text that is not an integer throws.
-                        insertAt = int.Parse(txtIPinsetAfter.Text.Trim());
+                        // Text that is not an integer is refused, and nothing is saved.
+                        if (!int.TryParse(txtIPinsetAfter.Text.Trim(), out insertAt))
+                        {
+                            MessageBox.Show("Enter Valid Value");
+                            return;
+                        }
                     }
                     else
                     {
@@ -356,6 +362,7 @@ namespace PDFOneDemo
                     insertAt = 0;
                 }
                 insertAppendDocDest.InsertPagesFrom(insertAppendDocSource, pageRange, insertAt);
+                insertAppendDocSource.Close();
             }
             insertAppendDocDest.Save(txtIPoutputFileName.Text.Trim());
             insertAppendDocDest.OpenAfterCreate = chkInsertPgsOpenAfterCreate.Checked;
@@ -488,6 +495,7 @@ namespace PDFOneDemo
                 page.MeasurementUnit = PDFMeasurementUnit.Point;
                 page.DrawImage(firstFileName, new Rectangle(0, 0, image.Width, image.Height), PDFMeasurementUnit.Point);
                 pdfDoc.AddPage(page);
+                image.Dispose();
             }
             else
             {
@@ -511,6 +519,7 @@ namespace PDFOneDemo
                     page = new PDFPage(image.Width, image.Height, PDFMeasurementUnit.Point);
                     page.DrawImage(lstMDFiles.Items[i].ToString(), new Rectangle(0, 0, image.Width, image.Height), PDFMeasurementUnit.Point);
                     pdfDoc.AddPage(page);
+                    image.Dispose();
                 }
             }
             pdfDoc.Save(txtMDoutputFilename.Text.Trim());

@@ -284,8 +284,11 @@ namespace PDFOneDemo
                 cmboptionList.Items.Add(listBox.OptionList[optionCount]);
                 cmbSelItemIndex.Items.Add(optionCount);
             }
-            cmboptionList.SelectedIndex = listBox.SelectedItemIndex;
-            cmbSelItemIndex.SelectedIndex = listBox.SelectedItemIndex;
+            if (listBox.OptionList.Count > 0)
+            {
+                cmboptionList.SelectedIndex = listBox.SelectedItemIndex;
+                cmbSelItemIndex.SelectedIndex = listBox.SelectedItemIndex;
+            }
             HideAllFormPanels();
             Combobox.Visible = true;
         }

@@ -807,6 +807,7 @@ namespace PDFOneDemo
 		private void BtnDelOptionValues_Click(object sender, System.EventArgs e)
 		{
 			int index = cmboptionList.SelectedIndex;
+			if(index == -1){return;}
 			// A new field's options are only on screen until Apply builds the field from them.
 			PDFFormField field = addNewFormField ? null : (PDFFormField)tvFormField.SelectedNode.Tag;
 			if(field is PDFFormComboBox)
@@ -817,10 +818,10 @@ namespace PDFOneDemo
 			{
 				((PDFFormListBox)field).OptionList.RemoveAt(index);
 			}
-			if(cmbSelItemIndex.Items.Count>1)
+			if(cmbSelItemIndex.Items.Count>0)
 			{
 				cmboptionList.Items.RemoveAt(index);
-				cmboptionList.SelectedIndex = 0;				
+				cmboptionList.SelectedIndex = cmboptionList.Items.Count > 0 ? 0 : -1;				
 				cmbSelItemIndex.Items.RemoveAt(cmbSelItemIndex.Items.Count - 1);
 			}
 

@@ -73,7 +73,7 @@ namespace PDFOneDemo
       
         private void btnDel_Vert_Vertices_Click(object sender, System.EventArgs e)
         {
-            if (polyVertices != null && polyVertices.Count > 0)
+            if (polyVertices != null && polyVertices.Count > 0 && cmbVertices.SelectedIndex > -1)
             {
                 int selIndex = cmbVertices.SelectedIndex;
                 
@@ -99,7 +99,7 @@ namespace PDFOneDemo
             PDFFormField selFormField = (PDFFormField)tvFormField.SelectedNode.Tag;
             if (selFormField is PDFFormRadioButton)
             {
-                if (cmbRadItms.Items.Count > 0 && cmbRadItms.SelectedIndex < cmbRadItms.Items.Count - 1)
+                if (cmbRadItms.Items.Count > 0 && cmbRadItms.SelectedIndex > -1)
                 {
                     int rem = cmbRadItms.SelectedIndex;
                     ((PDFFormRadioButton)selFormField).RadioItems.RemoveAt(rem);
@@ -359,9 +359,9 @@ namespace PDFOneDemo
 
         private void txtMaxLength_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            if ((e.KeyChar < 48 || e.KeyChar > 57) && (e.KeyChar < 96 || e.KeyChar > 105))
+            if (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
             {
-                e = null;
+                e.Handled = true;
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -62,6 +63,20 @@ namespace SampleTests
                 timer.Stop();
                 ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(fileDialog)).Text = file;
                 typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Private).Invoke(fileDialog, new object[] { null, EventArgs.Empty });
+            };
+            timer.Start();
+        }
+
+        // Presses OK on the next message box that the form shows.
+        internal void AnswerMessage()
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                Form shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form && f.Visible);
+                if (shown == null) return;
+                timer.Stop();
+                shown.Close();
             };
             timer.Start();
         }

@@ -115,6 +115,13 @@ namespace SampleTests
                 demo.Get<TextBox>("txtAnnotContent").Text = "Edited highlight";
                 demo.Call("btnApply_Click_1");
 
+                // A new polygon's Delete with no vertex chosen removes none.
+                demo.Call("btnAnnotNew_Click");
+                demo.Get<ComboBox>("cmbAnnotType").SelectedIndex = 4;
+                demo.Call("btnAdd_New_Vertices_Click");
+                demo.Call("btnDel_Vert_Vertices_Click");
+                Assert.Single(demo.Get<ComboBox>("cmbVertices").Items);
+
                 demo.Get<TextBox>("txtAnnotOutputFilename").Text = "AnnotsKept.pdf";
                 demo.Get<CheckBox>("chkAnnotopenACreate").Checked = false;
                 demo.Call("btnAnnotSave_Click");

@@ -41,6 +41,10 @@ namespace SampleTests
                 demo.Get<ComboBox>("cmbMBActionType").SelectedIndex = 0;
                 demo.Call("btnMBApply_Click");
 
+                // Insert Child with no bookmark selected adds none.
+                tree.SelectedNode = null;
+                demo.Call("btnMBInsertChild_Click");
+
                 // Delete the first child of "Hierarchy".
                 tree.SelectedNode = tree.Nodes[0].Nodes[0];
                 demo.Call("btnMBdeletNode_Click");

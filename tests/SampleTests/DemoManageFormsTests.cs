@@ -82,14 +82,30 @@ namespace SampleTests
                 demo.Get<CheckBox>("chkChkBoxChkd").Checked = false;
                 demo.Call("btnFrmApply_Click");
 
-                // The first item of the radio group deleted.
+                // The last item of the radio group deleted.
                 tree.SelectedNode = tree.Nodes[3];
+                demo.Get<ComboBox>("cmbRadItms").SelectedIndex = 1;
                 demo.Call("del_radItem_Click");
 
                 // The second option of combo1, which was loaded with a value, selected.
                 tree.SelectedNode = tree.Nodes[4];
                 demo.Get<ComboBox>("cmbSelItemIndex").SelectedIndex = 1;
                 demo.Call("btnFrmApply_Click");
+
+                // Every option of list1 deleted after one was selected; the list box is then
+                // shown again with none.
+                tree.SelectedNode = tree.Nodes[5];
+                demo.Get<ComboBox>("cmbSelItemIndex").SelectedIndex = 0;
+                demo.Call("btnFrmApply_Click");
+                ComboBox options = demo.Get<ComboBox>("cmboptionList");
+                for (int i = 0; i < 8; i++)
+                {
+                    options.SelectedIndex = 0;
+                    demo.Call("BtnDelOptionValues_Click");
+                }
+                Assert.Empty(options.Items);
+                tree.SelectedNode = tree.Nodes[6];
+                tree.SelectedNode = tree.Nodes[5];
 
                 // The Reset button's caption edited, after the Import FDF button was shown.
                 tree.SelectedNode = tree.Nodes[10];
@@ -117,10 +133,11 @@ namespace SampleTests
             again.Load(Path.Combine(Programs.OutputFolder("008_PDFOneDemo"), "FormsKinds.pdf"));
             var fields = again.GetAllFormFields(1).Cast<PDFFormField>().ToDictionary(f => f.FieldName);
             Assert.False(((PDFFormCheckBox)fields["check"]).Checked);
-            Assert.Single(((PDFFormRadioButton)fields["gender"]).RadioItems);
+            Assert.Equal("male", ((PDFFormRadioItem)((PDFFormRadioButton)fields["gender"]).RadioItems.Cast<object>().Single()).FieldName);
             Assert.Equal(PDFFormFieldActionType.Reset, ((PDFFormPushButton)fields["button2"]).ActionType);
             Assert.Equal("Bangladesh", fields["combo1"].FieldValue);
             Assert.Equal(5, fields["combo1"].OptionList.Count);
+            Assert.Empty(fields["list1"].OptionList);
             Assert.Equal("Blue", fields["colour"].FieldValue);
         }
 

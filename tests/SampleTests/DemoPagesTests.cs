@@ -71,6 +71,18 @@ namespace SampleTests
                 demo.Get<TextBox>("txtIPoutputFileName").Text = "InsertBlankRange.pdf";
                 demo.Call("btnIPsave_Click");
                 Assert.Equal(new[] { "Two page 1", "Two page 2" }, PageTexts(demo.Output("InsertBlankRange.pdf")).Skip(3));
+
+                // An "insert after" that is no number is refused with a message, and nothing is
+                // written.
+                demo.Set("insertAppendDocDest", Loaded("Three.pdf"));
+                demo.Set("insertAppendDocSource", Loaded("Two.pdf"));
+                demo.Get<RadioButton>("rbtIPinsertAfter").Checked = true;
+                demo.Get<TextBox>("txtIPinsetAfter").Text = "one";
+                demo.Get<TextBox>("txtIPoutputFileName").Text = "InsertRefused.pdf";
+                File.Delete(demo.Output("InsertRefused.pdf"));
+                demo.AnswerMessage();
+                demo.Call("btnIPsave_Click");
+                Assert.False(File.Exists(demo.Output("InsertRefused.pdf")));
             }
         }
 
