@@ -108,6 +108,7 @@ namespace PDFOneDemo
             f.Font = new PDFFont(new Font("Verdana", 14), false, PDFFontEmbedType.Subset);
             f.WriteText(s, new RectangleF(1,6,6,2));
             //Cylliric Text
+            f.Font = pf;
             f.WriteText("Добро пожаловать к Example Software Labs. " + 
                 "Мы будем компанией технологии," + 
                 " котор включили в творение высокомарочных, характеристик-bogatyx разрешений средства " +
@@ -145,6 +146,7 @@ namespace PDFOneDemo
             if(openFileDialog1.ShowDialog() != DialogResult.OK)
             {return;}
 
+            if(currentDocument != null){currentDocument.Close();}
             currentDocument = new PDFDocument(LicenseKey);
             currentDocument.Load(openFileDialog1.FileName); 
             grpManageBookmark.Enabled = true; 
