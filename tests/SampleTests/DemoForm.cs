@@ -102,6 +102,16 @@ namespace SampleTests
             Call(loader);
         }
 
+        // Saves through a tab's Save handler to the file named in its box, with Open After Save
+        // unticked, and gives the saved file's path.
+        internal string SavedTo(string box, string openAfter, string handler, string file)
+        {
+            Get<TextBox>(box).Text = file;
+            Get<CheckBox>(openAfter).Checked = false;
+            Call(handler);
+            return Output(file);
+        }
+
         internal string Output(string name)
         {
             return Path.Combine(Environment.CurrentDirectory, name);

@@ -55,10 +55,7 @@ namespace SampleTests
                 demo.Get<TextBox>("txtAnnotWidth").Text = "2";
                 demo.Call("btnApply_Click_1");
 
-                demo.Get<TextBox>("txtAnnotOutputFilename").Text = "AnnotsEdited.pdf";
-                demo.Get<CheckBox>("chkAnnotopenACreate").Checked = false;
-                demo.Call("btnAnnotSave_Click");
-                saved = demo.Output("AnnotsEdited.pdf");
+                saved = demo.SavedTo("txtAnnotOutputFilename", "chkAnnotopenACreate", "btnAnnotSave_Click", "AnnotsEdited.pdf");
             }
             using (PdfDocument pdf = PdfDocument.Open(saved))
             {
@@ -122,10 +119,7 @@ namespace SampleTests
                 demo.Call("btnDel_Vert_Vertices_Click");
                 Assert.Single(demo.Get<ComboBox>("cmbVertices").Items);
 
-                demo.Get<TextBox>("txtAnnotOutputFilename").Text = "AnnotsKept.pdf";
-                demo.Get<CheckBox>("chkAnnotopenACreate").Checked = false;
-                demo.Call("btnAnnotSave_Click");
-                saved = demo.Output("AnnotsKept.pdf");
+                saved = demo.SavedTo("txtAnnotOutputFilename", "chkAnnotopenACreate", "btnAnnotSave_Click", "AnnotsKept.pdf");
             }
             using (PdfDocument input = PdfDocument.Open(Path.Combine(Programs.OutputFolder("008_PDFOneDemo"), "AnnotsInput.pdf")))
             using (PdfDocument pdf = PdfDocument.Open(saved))

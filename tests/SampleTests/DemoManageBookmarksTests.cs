@@ -49,10 +49,7 @@ namespace SampleTests
                 tree.SelectedNode = tree.Nodes[0].Nodes[0];
                 demo.Call("btnMBdeletNode_Click");
 
-                demo.Get<TextBox>("txtMngBookFilename").Text = "BookmarksEdited.pdf";
-                demo.Get<CheckBox>("chkMBOpenAfterCreate").Checked = false;
-                demo.Call("btnManageBMSave_Click");
-                saved = demo.Output("BookmarksEdited.pdf");
+                saved = demo.SavedTo("txtMngBookFilename", "chkMBOpenAfterCreate", "btnManageBMSave_Click", "BookmarksEdited.pdf");
             }
             using (PdfDocument pdf = PdfDocument.Open(saved))
             {
@@ -78,10 +75,7 @@ namespace SampleTests
                 demo.Call("btnLoadBookmark_Click");
                 // The title is in PDFDocEncoding, where 0x85 is an en dash.
                 Assert.Equal("Chapter Three \u2013 Caf\u00e9", demo.Get<TreeView>("tvBookmarks").Nodes[0].Text);
-                demo.Get<TextBox>("txtMngBookFilename").Text = "OutlineSaved.pdf";
-                demo.Get<CheckBox>("chkMBOpenAfterCreate").Checked = false;
-                demo.Call("btnManageBMSave_Click");
-                saved = demo.Output("OutlineSaved.pdf");
+                saved = demo.SavedTo("txtMngBookFilename", "chkMBOpenAfterCreate", "btnManageBMSave_Click", "OutlineSaved.pdf");
             }
             using (PdfDocument pdf = PdfDocument.Open(saved))
             {

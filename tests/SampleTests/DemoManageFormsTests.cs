@@ -1,5 +1,4 @@
 using System.Collections;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Gnostice.PDFOne;
@@ -16,6 +15,7 @@ namespace SampleTests
         [Fact]
         public void LoadEditAddDeleteSaveAndLoadAgain()
         {
+            string saved;
             using (DemoForm demo = new DemoForm())
             {
                 demo.LoadInto("txtOutputFileFormCreate", "btnPDFForm_Click", "FormsInput.pdf", "btnMF", "btnLoadformField_Click");
@@ -44,11 +44,8 @@ namespace SampleTests
                 demo.Get<ComboBox>("cmbFormMUnit").SelectedIndex = 1;
                 demo.Call("btnFrmApply_Click");
 
-                demo.Get<TextBox>("txtFormOutputFilename").Text = "FormsEdited.pdf";
-                demo.Get<CheckBox>("chkOpenACreate").Checked = false;
-                demo.Call("btnSaveEditForms_Click");
+                saved = demo.SavedTo("txtFormOutputFilename", "chkOpenACreate", "btnSaveEditForms_Click", "FormsEdited.pdf");
             }
-            string saved = Path.Combine(Programs.OutputFolder("008_PDFOneDemo"), "FormsEdited.pdf");
             using (PdfDocument pdf = PdfDocument.Open(saved))
             {
                 AcroForm form;
@@ -72,6 +69,7 @@ namespace SampleTests
         [Fact]
         public void EachKindOfFieldKeepsItsEdits()
         {
+            string saved;
             using (DemoForm demo = new DemoForm())
             {
                 demo.LoadInto("txtOutputFileFormCreate", "btnPDFForm_Click", "FormsInput.pdf", "btnMF", "btnLoadformField_Click");
@@ -125,12 +123,10 @@ namespace SampleTests
                     demo.Get<TextBox>(box).Text = "50";
                 demo.Call("btnFrmApply_Click");
 
-                demo.Get<TextBox>("txtFormOutputFilename").Text = "FormsKinds.pdf";
-                demo.Get<CheckBox>("chkOpenACreate").Checked = false;
-                demo.Call("btnSaveEditForms_Click");
+                saved = demo.SavedTo("txtFormOutputFilename", "chkOpenACreate", "btnSaveEditForms_Click", "FormsKinds.pdf");
             }
             PDFDocument again = new PDFDocument("YOUR-LICENSE-KEY");
-            again.Load(Path.Combine(Programs.OutputFolder("008_PDFOneDemo"), "FormsKinds.pdf"));
+            again.Load(saved);
             var fields = again.GetAllFormFields(1).Cast<PDFFormField>().ToDictionary(f => f.FieldName);
             Assert.False(((PDFFormCheckBox)fields["check"]).Checked);
             Assert.Equal("male", ((PDFFormRadioItem)((PDFFormRadioButton)fields["gender"]).RadioItems.Cast<object>().Single()).FieldName);
