@@ -287,7 +287,7 @@ namespace PDFOneDemo
 						ArrayList list = (ArrayList)frmFldList[i];
 						if(list != null)
 						{
-							((PDFDocument)formDoc).SetAllFormFields(i+1, list);
+							formDoc.SetAllFormFields(i+1, list);
 						}
 					}
 				}
@@ -299,9 +299,9 @@ namespace PDFOneDemo
 				}	
 			}
 			
-			((PDFDocument)formDoc).OpenAfterCreate = chkOpenACreate.Checked;
-			((PDFDocument)formDoc).Save(saveFileDialog1.FileName);
-			((PDFDocument)formDoc).Close();
+			formDoc.OpenAfterCreate = chkOpenACreate.Checked;
+			formDoc.Save(saveFileDialog1.FileName);
+			formDoc.Close();
 			
 			groupBox32.Enabled = false;
 		}
@@ -329,7 +329,7 @@ namespace PDFOneDemo
 					TreeNode tn = tvFormField.Nodes.Add(GetFormFieldType((PDFFormField)fldListTemp[i]));
 					// Each node keeps its field in Tag, so handlers can reach the field from the
 					// selected node without going through frmFldList.
-					tn.Tag = (PDFFormField)fldListTemp[i];
+					tn.Tag = fldListTemp[i];
 				}
 
 				// Selecting the first node keeps SelectedNode non-null for the handlers that read
@@ -545,11 +545,11 @@ namespace PDFOneDemo
 			}
 
 			
-			((PDFDocument)currentDocument).Save(saveFileDialog1.FileName );
+			currentDocument.Save(saveFileDialog1.FileName );
 			
 
-			((PDFDocument)currentDocument).OpenAfterCreate = true;
-			((PDFDocument)currentDocument).Close();
+			currentDocument.OpenAfterCreate = true;
+			currentDocument.Close();
 			grpManageBookmark.Enabled = false;
 			
 		}
@@ -930,19 +930,19 @@ namespace PDFOneDemo
 				switch(cmbFormMUnit.SelectedIndex)
 				{
 					case 0:
-						((PDFDocument)formDoc).MeasurementUnit = PDFMeasurementUnit.INCH;
+						formDoc.MeasurementUnit = PDFMeasurementUnit.INCH;
 						break;
 					case 1:
-						((PDFDocument)formDoc).MeasurementUnit = PDFMeasurementUnit.POINTS;
+						formDoc.MeasurementUnit = PDFMeasurementUnit.POINTS;
 						break;
 					case 2:
-						((PDFDocument)formDoc).MeasurementUnit = PDFMeasurementUnit.CM;
+						formDoc.MeasurementUnit = PDFMeasurementUnit.CM;
 						break;
 					case 3:
-						((PDFDocument)formDoc).MeasurementUnit = PDFMeasurementUnit.MM;
+						formDoc.MeasurementUnit = PDFMeasurementUnit.MM;
 						break;
 					case 4:
-						((PDFDocument)formDoc).MeasurementUnit = PDFMeasurementUnit.PICA;
+						formDoc.MeasurementUnit = PDFMeasurementUnit.PICA;
 						break;
 				}
 			}
@@ -1065,14 +1065,14 @@ namespace PDFOneDemo
 			ArrayList a = new ArrayList();
 			cmbAnnotPages.Items.Clear();
 			annotDoc = new PDFDocument(LicenseKey);
-			((PDFDocument)annotDoc).Load(openFileDialog1.FileName);
-			int pageCount = (int)((PDFDocument)annotDoc).GetPageCount();
+			annotDoc.Load(openFileDialog1.FileName);
+			int pageCount = annotDoc.GetPageCount();
 			annotsList = new System.Collections.ArrayList[pageCount];
 
 			for(int i=1; i<=pageCount; i++)
 			{
 				cmbAnnotPages.Items.Add(i);
-				ArrayList annots = ((PDFDocument)annotDoc).GetAllAnnotations(i);
+				ArrayList annots = annotDoc.GetAllAnnotations(i);
 				// A page with no annotations is stored as an empty list, so later lookups by page
 				// never get null.
 				if(annots == null)

@@ -181,7 +181,7 @@ namespace PDFOneDemo
                 RectangleF nr =new RectangleF(0,0,0,0);
                 if (txtradX.Text != "")
                 {
-                    nr.X = (float)CheckNumber(txtradX.Text);
+                    nr.X = CheckNumber(txtradX.Text);
                 }
                 else
                 {
@@ -189,7 +189,7 @@ namespace PDFOneDemo
                 }
                 if (txtradY.Text != "")
                 {
-                    nr.Y = (float)CheckNumber(txtradY.Text);
+                    nr.Y = CheckNumber(txtradY.Text);
                 }
                 else
                 {
@@ -197,7 +197,7 @@ namespace PDFOneDemo
                 }
                 if (txtRadWidth.Text != "")
                 {
-                    nr.Width = (float)CheckNumber(txtRadWidth.Text);
+                    nr.Width = CheckNumber(txtRadWidth.Text);
                 }
                 else
                 {
@@ -205,7 +205,7 @@ namespace PDFOneDemo
                 }
                 if (txtradHeight.Text != "")
                 {
-                    nr.Height = (float)CheckNumber(txtradHeight.Text);
+                    nr.Height = CheckNumber(txtradHeight.Text);
                 }
                 else
                 {

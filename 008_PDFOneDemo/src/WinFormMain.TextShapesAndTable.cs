@@ -225,7 +225,7 @@ namespace PDFOneDemo
 			// The Dot style is overwritten two lines down, so DashDotDot with round caps and
 			// offset 4.4 is what applies.
 			p.Pen.DashStyle = DashStyle.Dot;
-			p.Pen.DashOffset = (float)4.4f;
+			p.Pen.DashOffset = 4.4f;
 			p.Pen.DashStyle = DashStyle.DashDotDot;
 			p.Pen.DashCap = DashCap.Round;
 
@@ -263,7 +263,7 @@ namespace PDFOneDemo
 
 			//Draw an Arc
 			p.Pen.DashCap = DashCap.Round;
-			p.Pen.DashOffset = (float)6.4f;
+			p.Pen.DashOffset = 6.4f;
 			p.Pen.Color = Color.DarkBlue;
 			p.Pen.Width = 8f;
 			// This sweeps 90 degrees starting at 180.
