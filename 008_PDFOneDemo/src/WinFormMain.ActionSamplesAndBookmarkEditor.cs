@@ -297,10 +297,9 @@ namespace PDFOneDemo
             TreeNode tn;
             int pageno;
 
-            parentTreeNode = tvBookmarks.SelectedNode;
             // A null parent means the selection is top level, so the new node goes into the root
             // collection.
-            parentTreeNode = parentTreeNode.Parent;
+            parentTreeNode = tvBookmarks.SelectedNode.Parent;
             if(parentTreeNode == null)
             {
                 tn = tvBookmarks.Nodes.Add(txtTitle.Text);

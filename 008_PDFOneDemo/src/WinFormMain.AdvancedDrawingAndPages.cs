@@ -477,9 +477,8 @@ namespace PDFOneDemo
             // The first entry decides how the merged document starts. A PDF is loaded as the base,
             // and any other file is treated as an image and becomes a fresh first page.
             string firstFileName = lstMDFiles.Items[0].ToString();
-            PDFDocument pdfDoc = null;
+            PDFDocument pdfDoc = new PDFDocument(LicenseKey);
             Bitmap image = null;
-            pdfDoc = new PDFDocument(LicenseKey);
 
             PDFPage page;
             // The extension test ignores case, so ".PDF" is also loaded as a document.

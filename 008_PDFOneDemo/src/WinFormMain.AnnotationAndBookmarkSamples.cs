@@ -259,9 +259,7 @@ namespace PDFOneDemo
 			PDFFreeTextAnnot txtAnnot1 = new PDFFreeTextAnnot();
 			txtAnnot1.Font = new Font ("Arial",8); 
 			txtAnnot1.Content = "This is Free Text Annotation. This is not a popup Annotation.";
-			RectangleF rect;
-			rect = new RectangleF(200,300,160,30);
-			txtAnnot1.Rectangle = rect;
+			txtAnnot1.Rectangle = new RectangleF(200,300,160,30);
 			page2.AddAnnot(txtAnnot1);
             //**********************************************************************************
 

@@ -90,8 +90,7 @@ namespace PDFOneDemo
             // IndexOf returns -1 when the icon's enum name is not one of the combo items, and
             // setting SelectedIndex to -1 clears the selection. The combo items therefore have to
             // be spelled exactly like the PDFAnnotFlag-style enum names.
-            int textIconOption = cmbTxtAnnotIcon.Items.IndexOf(txtAnnot.AnnotIcon.ToString());
-            cmbTxtAnnotIcon.SelectedIndex = textIconOption;
+            cmbTxtAnnotIcon.SelectedIndex = cmbTxtAnnotIcon.Items.IndexOf(txtAnnot.AnnotIcon.ToString());
 
             // Each flag bit drives one fixed row of chklstFlags. Rows 0 to 8 stand for Invisible,
             // Hidden, Print, NoZoom, NoRotate, NoView, ReadOnly, Locked and ToggleNoView in that
@@ -200,18 +199,14 @@ namespace PDFOneDemo
             txtAnnotHeight.Text = lineAnnot.Y2.ToString();
 
             //Line Starting Style
-            int lineStartStyle = cmbLineAnnotStartStyle.Items.IndexOf(lineAnnot.StartingStyle.ToString());
             // A style name that is missing from the combo gives -1 and leaves nothing selected.
-            // The variable name is reused for all three style lookups below.
-            cmbLineAnnotStartStyle.SelectedIndex = lineStartStyle;
+            cmbLineAnnotStartStyle.SelectedIndex = cmbLineAnnotStartStyle.Items.IndexOf(lineAnnot.StartingStyle.ToString());
 
             //Line Ending Style
-            lineStartStyle = cmbLineAnnotEndStyle.Items.IndexOf(lineAnnot.EndingStyle.ToString());
-            cmbLineAnnotEndStyle.SelectedIndex = lineStartStyle;
+            cmbLineAnnotEndStyle.SelectedIndex = cmbLineAnnotEndStyle.Items.IndexOf(lineAnnot.EndingStyle.ToString());
 
             //Line Style
-            lineStartStyle = cmbLineAnnotBorderStyle.Items.IndexOf(lineAnnot.LineStyle.ToString());
-            cmbLineAnnotBorderStyle.SelectedIndex = lineStartStyle;
+            cmbLineAnnotBorderStyle.SelectedIndex = cmbLineAnnotBorderStyle.Items.IndexOf(lineAnnot.LineStyle.ToString());
 
             //Line Width
             txtLineWidth.Text = lineAnnot.LineWidth.ToString();
@@ -302,13 +297,11 @@ namespace PDFOneDemo
             txtAnnotHeight.Text = circleAnnot.Rectangle.Height.ToString();
 
             //Border Effect
-            int effect = cmbAnnotBorderEffect.Items.IndexOf(circleAnnot.BorderEffect.ToString());
             // A border effect that is not listed gives -1, and the combo then shows no selection.
-            cmbAnnotBorderEffect.SelectedIndex = effect;
+            cmbAnnotBorderEffect.SelectedIndex = cmbAnnotBorderEffect.Items.IndexOf(circleAnnot.BorderEffect.ToString());
 
             //Border Style
-            effect = cmbAnnotBorderStyle.Items.IndexOf(circleAnnot.BorderStyle.ToString());
-            cmbAnnotBorderStyle.SelectedIndex = effect;
+            cmbAnnotBorderStyle.SelectedIndex = cmbAnnotBorderStyle.Items.IndexOf(circleAnnot.BorderStyle.ToString());
 
             //Border Width
             txtAnnotCircleWidth.Text = circleAnnot.BorderWidth.ToString();
@@ -395,12 +388,10 @@ namespace PDFOneDemo
             txtAnnotHeight.Text = squareAnnot.Rectangle.Height.ToString();
 
             //Border Effect
-            int squareBorderEffect = cmbAnnotBorderEffect.Items.IndexOf(squareAnnot.BorderEffect.ToString());
-            cmbAnnotBorderEffect.SelectedIndex = squareBorderEffect;
+            cmbAnnotBorderEffect.SelectedIndex = cmbAnnotBorderEffect.Items.IndexOf(squareAnnot.BorderEffect.ToString());
 
-            //Border Border
-            squareBorderEffect = cmbAnnotBorderStyle.Items.IndexOf(squareAnnot.BorderStyle.ToString());
-            cmbAnnotBorderStyle.SelectedIndex = squareBorderEffect;
+            //Border Style
+            cmbAnnotBorderStyle.SelectedIndex = cmbAnnotBorderStyle.Items.IndexOf(squareAnnot.BorderStyle.ToString());
 
             //Border Width
             txtAnnotCircleWidth.Text = squareAnnot.BorderWidth.ToString();
@@ -503,14 +494,11 @@ namespace PDFOneDemo
             txtVertexY.Text = vertices[0].Y.ToString();
 
             //Border Effect
-            int squareBorderEffect = cmbAnnotBorderEffect.Items.IndexOf(polygonAnnot.BorderEffect.ToString());
-            // The polygon reuses the circle and square border controls, and the variable name is
-            // carried over from the square loader.
-            cmbAnnotBorderEffect.SelectedIndex = squareBorderEffect;
+            // The polygon reuses the circle and square border controls.
+            cmbAnnotBorderEffect.SelectedIndex = cmbAnnotBorderEffect.Items.IndexOf(polygonAnnot.BorderEffect.ToString());
 
-            //Border Border
-            squareBorderEffect = cmbAnnotBorderStyle.Items.IndexOf(polygonAnnot.BorderStyle.ToString());
-            cmbAnnotBorderStyle.SelectedIndex = squareBorderEffect;
+            //Border Style
+            cmbAnnotBorderStyle.SelectedIndex = cmbAnnotBorderStyle.Items.IndexOf(polygonAnnot.BorderStyle.ToString());
 
             //Border Width
             txtAnnotCircleWidth.Text = polygonAnnot.BorderWidth.ToString();
@@ -609,16 +597,13 @@ namespace PDFOneDemo
             txtVertexY.Text = vertices[0].Y.ToString();
 
             //Line Starting Style
-            int lineStartStyle = cmbLineAnnotStartStyle.Items.IndexOf(polylineAnnot.StartingStyle.ToString());
-            cmbLineAnnotStartStyle.SelectedIndex = lineStartStyle;
+            cmbLineAnnotStartStyle.SelectedIndex = cmbLineAnnotStartStyle.Items.IndexOf(polylineAnnot.StartingStyle.ToString());
 
             //Line Ending Style
-            lineStartStyle = cmbLineAnnotEndStyle.Items.IndexOf(polylineAnnot.EndingStyle.ToString());
-            cmbLineAnnotEndStyle.SelectedIndex = lineStartStyle;
+            cmbLineAnnotEndStyle.SelectedIndex = cmbLineAnnotEndStyle.Items.IndexOf(polylineAnnot.EndingStyle.ToString());
 
             //Line Style
-            lineStartStyle = cmbLineAnnotBorderStyle.Items.IndexOf(polylineAnnot.LineStyle.ToString());
-            cmbLineAnnotBorderStyle.SelectedIndex = lineStartStyle;
+            cmbLineAnnotBorderStyle.SelectedIndex = cmbLineAnnotBorderStyle.Items.IndexOf(polylineAnnot.LineStyle.ToString());
 
             //Line Width
             txtLineWidth.Text = polylineAnnot.LineWidth.ToString();
@@ -796,14 +781,11 @@ namespace PDFOneDemo
             //Measurement Unit
             cmbMUnit.Text = "Inches";
 
-            // An unlisted markup style gives -1, and assigning it below then leaves nothing
-            // selected.
-            int markupAnnotStyle = cmbMarkupAnnotStyle.Items.IndexOf(markupAnnot.MarkupStyle.ToString());
-
             txtAnnotWidth.Enabled = true;
             txtAnnotHeight.Enabled = true;
 
-            cmbMarkupAnnotStyle.SelectedIndex = markupAnnotStyle;
+            // An unlisted markup style gives -1, which leaves nothing selected.
+            cmbMarkupAnnotStyle.SelectedIndex = cmbMarkupAnnotStyle.Items.IndexOf(markupAnnot.MarkupStyle.ToString());
 
             //Flags
             if ((markupAnnot.Flag & PDFAnnotFlag.Invisible) == PDFAnnotFlag.Invisible)
@@ -899,7 +881,7 @@ namespace PDFOneDemo
             txtVertexY.Text = vertices[0].Y.ToString();
 
             // Here the flag is cleared after the vertex combo is filled. Any change that the
-            // selection on line 836 causes in a handler is therefore wiped out.
+            // vertex selection above causes in a handler is therefore wiped out.
             verticesChanged = false;
 
             //Border Width

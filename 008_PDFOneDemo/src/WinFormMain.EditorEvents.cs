@@ -1062,7 +1062,6 @@ namespace PDFOneDemo
 			}
 			
 			grpAnnots.Enabled = true;
-			ArrayList a = new ArrayList();
 			cmbAnnotPages.Items.Clear();
 			annotDoc = new PDFDocument(LicenseKey);
 			annotDoc.Load(openFileDialog1.FileName);

@@ -306,10 +306,6 @@ namespace PDFOneDemo
                 if (addNewRadioItem)
                 {
                     ((PDFFormRadioButton)formField).AddRadioItem(radItm);
-                    // This reads the page number as a boxed int, the same as when a new field is
-                    // added.
-                    int pagenum = (int)this.cmbFrmFldPageCount.SelectedItem;
-
                     tvFormField.Enabled = true;
                     addNewRadioItem = false;
                 }

@@ -495,8 +495,7 @@ namespace PDFOneDemo
 
             // Alignment is chosen by the item's text. Any text other than Left, Right or Center
             // leaves the alignment unchanged.
-            string strAllign = cmbAllignment.SelectedItem.ToString();
-            switch (strAllign)
+            switch (cmbAllignment.SelectedItem.ToString())
             {
                 case "Left":
                     txtBox.Alignment = PDFTextAlignment.Left;

@@ -45,12 +45,10 @@ namespace PDFOneDemo
 		
 		private void button3_Click(object sender, EventArgs e)
 		{
-			int w = this.Width;
-
 			// The width toggles by 189 pixels around a threshold of 742: a form at 742 or wider
 			// shrinks and a narrower one grows, so repeated clicks alternate between two widths,
 			// e.g. 800 and 611.
-			if(w >= 742)
+			if(this.Width >= 742)
 			{  
 				this.Width -= 189;
 			}
