@@ -26,21 +26,21 @@ namespace PDFEnumPageElements
             // Instantiate PDFOneNET components
 
             // License key for the component
-            PDFDocument converter = new PDFDocument("XXXX-XXXX-XXXX-XXXX-XXXX-XXXX-XXXX-XXXX");
+            PDFDocument pdfDoc = new PDFDocument("XXXX-XXXX-XXXX-XXXX-XXXX-XXXX-XXXX-XXXX");
 
             // Load the input document
-            converter.Load("..\\..\\..\\InputFiles\\PDFOne FOR JAVA.pdf");
+            pdfDoc.Load("..\\..\\..\\InputFiles\\PDFOne FOR JAVA.pdf");
 
             // Set event handler to capture page elements
-            enumPageElements += new EnumPageElementsHandler(Form1_enumPageElements);
+            enumPageElements += new EnumPageElementsHandler(PDFEnumPageElements_enumPageElements);
             // Page numbers here are 1-based, so 1 is the first page. The handler is called once
             // per element found on that page, and the whole enumeration finishes before Close
             // runs.
-            converter.EnumPageElements(1, PDFPageElementType.Custom, enumPageElements);
+            pdfDoc.EnumPageElements(1, PDFPageElementType.Custom, enumPageElements);
 
             // Release system resources if your program execution does not end right here.
             // For finalization related information see, http://msdn2.microsoft.com/En-US/library/0s30csx1.aspx
-            converter.Close();
+            pdfDoc.Close();
             // Keeps the console window open until Enter is pressed.
             Console.ReadLine();
         }
@@ -49,7 +49,7 @@ namespace PDFEnumPageElements
         /// Never sets continueExtraction, so the enumeration is not stopped early and every element
         /// on the page reaches the console.
         /// </summary>
-        private void Form1_enumPageElements(int pageNumber, PDFPageElementType elementType, PDFPageElement pageElement, ref bool continueExtraction)
+        private void PDFEnumPageElements_enumPageElements(int pageNumber, PDFPageElementType elementType, PDFPageElement pageElement, ref bool continueExtraction)
         {
             Console.WriteLine(pageElement);
         }

@@ -256,11 +256,11 @@ namespace PDFOneDemo
 
 			page2.WriteText("Free Text Annotation",font,220,260);
 
-			PDFFreeTextAnnot txtAnnot1 = new PDFFreeTextAnnot();
-			txtAnnot1.Font = new Font ("Arial",8); 
-			txtAnnot1.Content = "This is Free Text Annotation. This is not a popup Annotation.";
-			txtAnnot1.Rectangle = new RectangleF(200,300,160,30);
-			page2.AddAnnot(txtAnnot1);
+			PDFFreeTextAnnot freeTextAnnot = new PDFFreeTextAnnot();
+			freeTextAnnot.Font = new Font ("Arial",8); 
+			freeTextAnnot.Content = "This is Free Text Annotation. This is not a popup Annotation.";
+			freeTextAnnot.Rectangle = new RectangleF(200,300,160,30);
+			page2.AddAnnot(freeTextAnnot);
             //**********************************************************************************
 
 			page2.WriteText("Text Markup Annotation",font,220,350);

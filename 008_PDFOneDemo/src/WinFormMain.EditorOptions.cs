@@ -335,8 +335,8 @@ namespace PDFOneDemo
 
         private void chkIsCombo_CheckedChanged(object sender, System.EventArgs e)
         {
-            // A combo box excludes password, multiline and file-select. Each of those three
-            // handlers unchecks the combo in turn, so the two groups never stay checked together.
+            // A comb field excludes password, multiline and file-select. Each of those three
+            // handlers unchecks the comb in turn, so the two groups never stay checked together.
             if (this.chkIsCombo.Checked)
             {
                 this.chkPassword.Checked = false;

@@ -75,18 +75,18 @@ namespace PDFOneDemo
 				cmbFrmFldPageCount.Items.Add(pageno); //Get all page numbers
 
 				//Get all the form fields of the newly loaded PDF document
-				ArrayList frmFldDict = formDoc.GetAllFormFields(pageno);
+				ArrayList fldList = formDoc.GetAllFormFields(pageno);
 
 				// A page with no fields still gets an empty list. Without it, every later page
 				// would shift down one slot in frmFldList.
-				if(frmFldDict==null) //Check if there are formfields in the Page
+				if(fldList==null) //Check if there are formfields in the Page
 				{
-					frmFldDict = new ArrayList();
+					fldList = new ArrayList();
 				}
 
-				if(frmFldDict !=null)
+				if(fldList !=null)
 				{
-					frmFldList.Add(frmFldDict);
+					frmFldList.Add(fldList);
 				}
 			}
 
