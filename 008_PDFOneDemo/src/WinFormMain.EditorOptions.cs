@@ -347,7 +347,7 @@ namespace PDFOneDemo
 
         private void txtMaxLength_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if ((e.KeyValue < 48 || e.KeyValue > 57) && (e.KeyValue < 96 || e.KeyValue > 105))
+            if ((e.KeyValue < (int)Keys.D0 || e.KeyValue > (int)Keys.D9) && (e.KeyValue < (int)Keys.NumPad0 || e.KeyValue > (int)Keys.NumPad9))
             {
                 e = null;
             }
