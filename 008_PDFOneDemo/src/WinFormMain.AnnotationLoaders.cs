@@ -89,7 +89,7 @@ namespace PDFOneDemo
 
             // IndexOf returns -1 when the icon's enum name is not one of the combo items, and
             // setting SelectedIndex to -1 clears the selection. The combo items therefore have to
-            // be spelled exactly like the PDFAnnotFlag-style enum names.
+            // be spelled exactly like the PDFTextAnnotIcon names.
             cmbTxtAnnotIcon.SelectedIndex = cmbTxtAnnotIcon.Items.IndexOf(txtAnnot.AnnotIcon.ToString());
 
             // Each flag bit drives one fixed row of chklstFlags. Rows 0 to 8 stand for Invisible,

@@ -368,12 +368,12 @@ namespace PDFOneDemo
 			btnAD.BackgroundImage = imgLightBlue.Image;
 			btnAF.BackgroundImage = imgLightBlue.Image;
 			btnCF.BackgroundImage = imgLightBlue.Image;
-			btnMF.BackgroundImage = imgLightBlue.Image;;
-			btnMB.BackgroundImage = imgLightBlue.Image;;
-			btnMD.BackgroundImage = imgLightBlue.Image;;
-			btnIP.BackgroundImage = imgLightBlue.Image;;
-			btnEP.BackgroundImage = imgLightBlue.Image;;
-			btnFS.BackgroundImage = imgLightBlue.Image;;
+			btnMF.BackgroundImage = imgLightBlue.Image;
+			btnMB.BackgroundImage = imgLightBlue.Image;
+			btnMD.BackgroundImage = imgLightBlue.Image;
+			btnIP.BackgroundImage = imgLightBlue.Image;
+			btnEP.BackgroundImage = imgLightBlue.Image;
+			btnFS.BackgroundImage = imgLightBlue.Image;
 
 
 			btnSDImage.BackgroundImage = imgLightBlue.Image;
@@ -419,7 +419,7 @@ namespace PDFOneDemo
 			btnFrmApply.BackgroundImage = imgLightBlue.Image;
 			btnSaveEditForms.BackgroundImage = imgLightBlue.Image;
 			btnFrmDelete.BackgroundImage = imgLightBlue.Image;
-			button2.BackgroundImage = imgLightBlue.Image;;
+			button2.BackgroundImage = imgLightBlue.Image;
 			
 
 			Color c = Color.LightYellow;
