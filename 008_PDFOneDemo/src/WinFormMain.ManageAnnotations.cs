@@ -336,7 +336,7 @@ namespace PDFOneDemo
             return points;
         }
 
-        // Inches in one of the unit.
+        // The inches in one of the given unit.
         private float InchesPer(PDFMeasurementUnit unit)
         {
             switch (unit)
